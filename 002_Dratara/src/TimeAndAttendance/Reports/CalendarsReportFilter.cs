@@ -1,0 +1,13 @@
+namespace Dratara.TimeAndAttendance.Reports
+{
+	/// <summary>
+	/// Scope of the calendars report.
+	/// </summary>
+	public enum CalendarsReportFilter
+	{
+		All,
+		Year,
+		OneCalendar,
+		EmployeeCalendar
+	}
+}
