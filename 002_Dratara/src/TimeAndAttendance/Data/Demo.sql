@@ -1,0 +1,1 @@
+-- A small demo company on top of the template (Demo.rta).

@@ -1,0 +1,15 @@
+#!/bin/bash
+# Builds the program, its stand-ins and the tests, then runs the tests under Mono (Xvfb for windows).
+set -e
+cd "$(dirname "$0")"
+dotnet build tests/Dratara.Tests.csproj -nologo -v q -clp:ErrorsOnly
+RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+set +e
+MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/bin/Debug/net48/Dratara.Tests.dll -noshadow -xml /tmp/dratara-tests.xml | tee /tmp/dratara-tests.log
+rc=${PIPESTATUS[0]}
+python3 - <<'PY'
+import xml.etree.ElementTree as E
+a = E.parse('/tmp/dratara-tests.xml').getroot().find('assembly')
+print("%s passed, %s failed, %s skipped" % (a.get('passed'), int(a.get('failed')) + int(a.get('errors') or 0), a.get('skipped')))
+PY
+exit $rc
