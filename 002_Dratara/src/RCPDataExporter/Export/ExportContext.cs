@@ -123,10 +123,10 @@ namespace RCPDataExporter.Export
                 item = new Item();
                 while (reader.Read())
                 {
-                    if (reader.NodeType == XmlNodeType.Element)
+                    if (reader.NodeType == XmlNodeType.Element && !reader.IsEmptyElement)
                     {
                         // Element names not listed here are ignored, and an item with none of them
-                        // stays with default values.
+                        // stays with default values; so does a field whose element is empty.
                         switch (reader.Name)
                         {
                             case "dateTime":

@@ -103,7 +103,7 @@ namespace RCPDataExporter.Export.Impl {
                 if (IsSummaryItem(item)) {
                     try {
                         if (!string.IsNullOrEmpty(item.TimeAccountedFor)) {
-                            // Assigned, not summed: if several DaySumRow items share a day, the
+                            // Assigned, not summed: if several day-sum items share a day, the
                             // last one wins. A value TimeSpan cannot parse leaves the previous
                             // value, so a day with only a bad summary exports 0.
                             normalMinutes = TimeSpan.Parse(item.TimeAccountedFor).TotalMinutes;
@@ -117,7 +117,7 @@ namespace RCPDataExporter.Export.Impl {
         }
 
         private bool IsSummaryItem(Item item) {
-            return "DaySumRow".Equals(item.Flags);
+            return "NightTimeRow".Equals(item.Flags);
         }
 
         private double GetAdditionalHalfPaidMinutes(IList<Item> groupedItems) {
