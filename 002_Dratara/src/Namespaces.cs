@@ -14,5 +14,4 @@ namespace Dratara.TimeAndAttendance.Shifts { }
 namespace Dratara.TimeAndAttendance.Utils { }
 namespace Dratara.TimeAndAttendance.WorkCodes { }
 namespace ErrReport.Report { }
-namespace GalleNex.Reports { }
 namespace TabbedDocs { }

@@ -41,7 +41,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// setting keeps the designer from writing them into form code. Each one is a live lookup
         /// into the definition on every read, not stored state.
         /// </summary>
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section1
         {
             get
@@ -50,7 +50,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2
         {
             get
@@ -66,7 +66,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// encloses group 1, which encloses group 3. Pick sections by property, never by the number
         /// in the name.
         /// </summary>
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupHeaderSection2
         {
             get
@@ -75,7 +75,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupHeaderSection1
         {
             get
@@ -84,7 +84,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupHeaderSection3
         {
             get
@@ -97,7 +97,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// Sits between the last group header and the first group footer, so it is the innermost
         /// band, inside all three groups.
         /// </summary>
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3
         {
             get
@@ -110,7 +110,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// The footers must stay in the reverse order of the headers above; swapping two of them in
         /// the layout changes these indices without changing the property names.
         /// </summary>
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection3
         {
             get
@@ -119,7 +119,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection1
         {
             get
@@ -128,7 +128,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection2
         {
             get
@@ -142,7 +142,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// group. With eleven sections in all, index 10 is the last one the layout is expected to
         /// hold.
         /// </summary>
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4
         {
             get
@@ -151,7 +151,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.ComponentModel.Browsable(false), global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5
         {
             get
@@ -168,7 +168,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// through 28. A parameter added to the layout anywhere but the end renumbers every
         /// property after it.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_CodeText
         {
             get                                {
@@ -176,7 +176,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_NameText
         {
             get                                {
@@ -184,7 +184,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_NumDaysText
         {
             get                                {
@@ -192,7 +192,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_DaysCountText
         {
             get
@@ -201,7 +201,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_DaysLeftText
         {
             get
@@ -210,7 +210,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_ToWorkTimeText
         {
             get
@@ -219,7 +219,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_YearText
         {
             get
@@ -228,7 +228,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_GroupNameText
         {
             get
@@ -237,7 +237,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_YesText
         {
             get
@@ -246,7 +246,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_NoText
         {
             get
@@ -255,7 +255,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_FirstAndLastNameText
         {
             get
@@ -264,7 +264,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_EmployeeTAIDText
         {
             get
@@ -273,7 +273,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_SequenceNumberText
         {
             get
@@ -282,7 +282,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_TAIDText
         {
             get
@@ -291,7 +291,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_VacationPlusOnReqLeftFromPrevYearsText
         {
             get
@@ -300,7 +300,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_VacationPlusOnReqEntitlText
         {
             get
@@ -309,7 +309,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_TotalFromPreviousAndThisYearText
         {
             get
@@ -318,7 +318,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_VacationPlusOnReqUsedText
         {
             get
@@ -327,7 +327,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_VacationPlusOnReqLeftText
         {
             get
@@ -341,7 +341,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// Parameter_Headerrpt_of and Parameter_Headerrpt_Page (indices 28 and 27). Giving a value
         /// to one pair leaves the other pair unset.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden), global::System.ComponentModel.Browsable(false)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden), global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_of
         {
             get
@@ -350,7 +350,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden), global::System.ComponentModel.Browsable(false)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden), global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Page
         {
             get
@@ -364,7 +364,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// Their order inside the block differs from the unprefixed fields, so the two blocks
         /// cannot be filled by one shared index offset.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_ReportNameText
         {
             get
@@ -373,7 +373,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_OperatorNameText
         {
             get
@@ -382,7 +382,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_ProgramInfoText
         {
             get
@@ -391,7 +391,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_PrintDate
         {
             get                                {
@@ -404,7 +404,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// (index 22) are two distinct fields despite the similar names; setting one does not fill
         /// the other.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_OperatorName
         {
             get                                {
@@ -417,7 +417,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// fields at 27 and 28 run in the opposite order to Parameter_of and Parameter_Page at 19
         /// and 20.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_PageNofM
         {
             get
@@ -426,7 +426,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_Page
         {
             get                                {
@@ -434,7 +434,7 @@ namespace Dratara.TimeAndAttendance.Reports
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.Shared.IParameterField Parameter_Headerrpt_of
         {
             get                                {
@@ -462,7 +462,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// Always true. The setter discards its value, so caching cannot be switched off through
         /// this property.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual bool IsCacheable
         {
             get			{
@@ -476,7 +476,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// Always false and not settable, so cached copies of this report do not share database
         /// logon information.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual bool ShareDBLogonInfo
         {
             get			{
@@ -489,7 +489,7 @@ namespace Dratara.TimeAndAttendance.Reports
         /// <summary>
         /// Fixed at the library's default timeout. Assigning a different span has no effect.
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCode, global::System.Diagnostics.DebuggerStepThrough, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [global::System.Diagnostics.DebuggerNonUserCode, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual global::System.TimeSpan CacheTimeOut
         {
             get			{

@@ -1,0 +1,110 @@
+using System.ComponentModel;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+
+namespace GalleNex.Reports
+{
+	/// <summary>
+	/// Typed wrapper over the embedded EmployeesHolidaysReport.rpt, exposing its sections and
+	/// parameters by position.
+	/// </summary>
+	public class EmployeesHolidaysReport : ReportClass
+	{
+		public EmployeesHolidaysReport()
+		{
+		}
+
+		public override string ResourceName
+		{
+			get { return "EmployeesHolidaysReport.rpt"; }
+			set { }
+		}
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section1 { get { return this.ReportDefinition.Sections[0]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section2 { get { return this.ReportDefinition.Sections[1]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section GroupHeaderSection1 { get { return this.ReportDefinition.Sections[2]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section3 { get { return this.ReportDefinition.Sections[3]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section GroupFooterSection1 { get { return this.ReportDefinition.Sections[4]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section4 { get { return this.ReportDefinition.Sections[5]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Section Section5 { get { return this.ReportDefinition.Sections[6]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_CodeText { get { return this.DataDefinition.ParameterFields[0]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_NameText { get { return this.DataDefinition.ParameterFields[1]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_NumDaysText { get { return this.DataDefinition.ParameterFields[2]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_DaysCountText { get { return this.DataDefinition.ParameterFields[3]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_DaysLeftText { get { return this.DataDefinition.ParameterFields[4]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_ToWorkTimeText { get { return this.DataDefinition.ParameterFields[5]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_YearText { get { return this.DataDefinition.ParameterFields[6]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_GroupNameText { get { return this.DataDefinition.ParameterFields[7]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_YesText { get { return this.DataDefinition.ParameterFields[8]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_NoText { get { return this.DataDefinition.ParameterFields[9]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_TotalCountText { get { return this.DataDefinition.ParameterFields[10]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_LeftFromPreviousYearsText { get { return this.DataDefinition.ParameterFields[11]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Page { get { return this.DataDefinition.ParameterFields[12]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_of { get { return this.DataDefinition.ParameterFields[13]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_ReportNameText { get { return this.DataDefinition.ParameterFields[14]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_OperatorNameText { get { return this.DataDefinition.ParameterFields[15]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_ProgramInfoText { get { return this.DataDefinition.ParameterFields[16]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_PrintDate { get { return this.DataDefinition.ParameterFields[17]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_OperatorName { get { return this.DataDefinition.ParameterFields[18]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_PageNofM { get { return this.DataDefinition.ParameterFields[19]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_Page { get { return this.DataDefinition.ParameterFields[20]; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public IParameterField Parameter_Headerrpt_of { get { return this.DataDefinition.ParameterFields[21]; } }
+	}
+}
