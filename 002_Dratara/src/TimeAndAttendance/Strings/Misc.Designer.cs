@@ -3939,5 +3939,377 @@ namespace Dratara.TimeAndAttendance.Strings {
                 return ResourceManager.GetString("m99", resourceCulture);
             }
         }
+        
+        internal static string AccessDenied {
+            get {
+                return ResourceManager.GetString("AccessDenied", resourceCulture);
+            }
+        }
+        
+        internal static string AutoImportStart {
+            get {
+                return ResourceManager.GetString("AutoImportStart", resourceCulture);
+            }
+        }
+        
+        internal static string CPForEventNotFound {
+            get {
+                return ResourceManager.GetString("CPForEventNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarDayUpdateError {
+            get {
+                return ResourceManager.GetString("CalendarDayUpdateError", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarNotFoundFmt {
+            get {
+                return ResourceManager.GetString("CalendarNotFoundFmt", resourceCulture);
+            }
+        }
+        
+        internal static string CurrentEntityOfMax {
+            get {
+                return ResourceManager.GetString("CurrentEntityOfMax", resourceCulture);
+            }
+        }
+        
+        internal static string DatabaseFileANV {
+            get {
+                return ResourceManager.GetString("DatabaseFileANV", resourceCulture);
+            }
+        }
+        
+        internal static string DatabaseFileDDV {
+            get {
+                return ResourceManager.GetString("DatabaseFileDDV", resourceCulture);
+            }
+        }
+        
+        internal static string DatabaseFilePPA {
+            get {
+                return ResourceManager.GetString("DatabaseFilePPA", resourceCulture);
+            }
+        }
+        
+        internal static string DatabaseFileRCP {
+            get {
+                return ResourceManager.GetString("DatabaseFileRCP", resourceCulture);
+            }
+        }
+        
+        internal static string DayCodeNotFound {
+            get {
+                return ResourceManager.GetString("DayCodeNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string EmplForEventNotFound {
+            get {
+                return ResourceManager.GetString("EmplForEventNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string EmplGroupNotFound {
+            get {
+                return ResourceManager.GetString("EmplGroupNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string EndOfActions {
+            get {
+                return ResourceManager.GetString("EndOfActions", resourceCulture);
+            }
+        }
+        
+        internal static string EventCodeNotFound {
+            get {
+                return ResourceManager.GetString("EventCodeNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string ExceptionOccured {
+            get {
+                return ResourceManager.GetString("ExceptionOccured", resourceCulture);
+            }
+        }
+        
+        internal static string ExportConfiguation {
+            get {
+                return ResourceManager.GetString("ExportConfiguation", resourceCulture);
+            }
+        }
+        
+        internal static string ExtractionAborted {
+            get {
+                return ResourceManager.GetString("ExtractionAborted", resourceCulture);
+            }
+        }
+        
+        internal static string ExtractionSucceded {
+            get {
+                return ResourceManager.GetString("ExtractionSucceded", resourceCulture);
+            }
+        }
+        
+        internal static string FileToExport {
+            get {
+                return ResourceManager.GetString("FileToExport", resourceCulture);
+            }
+        }
+        
+        internal static string FileToImport {
+            get {
+                return ResourceManager.GetString("FileToImport", resourceCulture);
+            }
+        }
+        
+        internal static string FileToImportConfig {
+            get {
+                return ResourceManager.GetString("FileToImportConfig", resourceCulture);
+            }
+        }
+        
+        internal static string FileToImportPRMaster {
+            get {
+                return ResourceManager.GetString("FileToImportPRMaster", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigNoConfigFile {
+            get {
+                return ResourceManager.GetString("ImportConfigNoConfigFile", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess1 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess1", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess10 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess10", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess11 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess11", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess2 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess2", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess3 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess3", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess4 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess4", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess5 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess5", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess6 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess6", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess7 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess7", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess8 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess8", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcess9 {
+            get {
+                return ResourceManager.GetString("ImportConfigProcess9", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigProcessError {
+            get {
+                return ResourceManager.GetString("ImportConfigProcessError", resourceCulture);
+            }
+        }
+        
+        internal static string ImportConfigZipProcess {
+            get {
+                return ResourceManager.GetString("ImportConfigZipProcess", resourceCulture);
+            }
+        }
+        
+        internal static string ImportEvents {
+            get {
+                return ResourceManager.GetString("ImportEvents", resourceCulture);
+            }
+        }
+        
+        internal static string ImportEventsProcess {
+            get {
+                return ResourceManager.GetString("ImportEventsProcess", resourceCulture);
+            }
+        }
+        
+        internal static string ImportPRMasterProcess1 {
+            get {
+                return ResourceManager.GetString("ImportPRMasterProcess1", resourceCulture);
+            }
+        }
+        
+        internal static string ImportPRMasterProcess3 {
+            get {
+                return ResourceManager.GetString("ImportPRMasterProcess3", resourceCulture);
+            }
+        }
+        
+        internal static string ImportPRMasterProcess4 {
+            get {
+                return ResourceManager.GetString("ImportPRMasterProcess4", resourceCulture);
+            }
+        }
+        
+        internal static string ImportPasswordCaption {
+            get {
+                return ResourceManager.GetString("ImportPasswordCaption", resourceCulture);
+            }
+        }
+        
+        internal static string ImportPasswordText {
+            get {
+                return ResourceManager.GetString("ImportPasswordText", resourceCulture);
+            }
+        }
+        
+        internal static string LabelIDNotFound {
+            get {
+                return ResourceManager.GetString("LabelIDNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string OK {
+            get {
+                return ResourceManager.GetString("OK", resourceCulture);
+            }
+        }
+        
+        internal static string ProcessingData {
+            get {
+                return ResourceManager.GetString("ProcessingData", resourceCulture);
+            }
+        }
+        
+        internal static string QueryBreakRequested {
+            get {
+                return ResourceManager.GetString("QueryBreakRequested", resourceCulture);
+            }
+        }
+        
+        internal static string QueryBreaked {
+            get {
+                return ResourceManager.GetString("QueryBreaked", resourceCulture);
+            }
+        }
+        
+        internal static string StartOfActions {
+            get {
+                return ResourceManager.GetString("StartOfActions", resourceCulture);
+            }
+        }
+        
+        internal static string TextFileANV {
+            get {
+                return ResourceManager.GetString("TextFileANV", resourceCulture);
+            }
+        }
+        
+        internal static string TextFileDDV {
+            get {
+                return ResourceManager.GetString("TextFileDDV", resourceCulture);
+            }
+        }
+        
+        internal static string TextFilePPA {
+            get {
+                return ResourceManager.GetString("TextFilePPA", resourceCulture);
+            }
+        }
+        
+        internal static string TextFileRCP {
+            get {
+                return ResourceManager.GetString("TextFileRCP", resourceCulture);
+            }
+        }
+        
+        internal static string ToImportRecNotFound {
+            get {
+                return ResourceManager.GetString("ToImportRecNotFound", resourceCulture);
+            }
+        }
+        
+        internal static string WarningCaption {
+            get {
+                return ResourceManager.GetString("WarningCaption", resourceCulture);
+            }
+        }
+        
+        internal static string WrongPassword {
+            get {
+                return ResourceManager.GetString("WrongPassword", resourceCulture);
+            }
+        }
+        
+        internal static string XMLCompatible {
+            get {
+                return ResourceManager.GetString("XMLCompatible", resourceCulture);
+            }
+        }
+        
+        internal static string XMLExportConfiguration {
+            get {
+                return ResourceManager.GetString("XMLExportConfiguration", resourceCulture);
+            }
+        }
+        
+        internal static string XMLFile {
+            get {
+                return ResourceManager.GetString("XMLFile", resourceCulture);
+            }
+        }
+        
+        internal static string XMLImportConfiguration {
+            get {
+                return ResourceManager.GetString("XMLImportConfiguration", resourceCulture);
+            }
+        }
+        
+        internal static string ZIPCompatible {
+            get {
+                return ResourceManager.GetString("ZIPCompatible", resourceCulture);
+            }
+        }
     }
 }
