@@ -1,0 +1,27 @@
+namespace Dratara.TimeAndAttendance.Forms
+{
+    partial class UpdateAvailableForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // UpdateAvailableForm
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "UpdateAvailableForm";
+            this.ResumeLayout(false);
+        }
+    }
+}
