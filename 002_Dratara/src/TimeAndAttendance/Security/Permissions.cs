@@ -33,7 +33,7 @@ namespace Dratara.TimeAndAttendance.Security
 			return ContainsCommand(_commandsPermissions, command);
 		}
 		
-		public bool ContainsCommand(string[] commands)
+		public bool ContainsCommand(params string[] commands)
 		{
 			if(_isAdmin)
 				return true;
