@@ -9,6 +9,17 @@ namespace Dratara.Tests
     public class DataSetsTests
     {
         [Fact]
+        public void DatabaseInfoIsReadWithTheRightPasswordOnly()
+        {
+            string file = TestFiles.Template();
+            var ds = new DatabaseInfoDataSet();
+            Assert.Throws<DatabaseInvalidPasswordException>(() => ds.FillViewDataSet(Connection.GetConnectionString(file, "zle")));
+            ds.FillViewDataSet(Connection.GetConnectionString(file, "dratara"));
+            var row = (DatabaseInfoDataSet.DatabaseInfoRow)ds.DatabaseInfo.Select("Key = 'dbversion'")[0];
+            Assert.Equal(DatabaseInfoDataSet.CURRENT_DBVERSION, int.Parse(row.Val));
+        }
+
+        [Fact]
         public void PermissionsGrantOnlyTheOperatorsCommands()
         {
             string cs = Connection.GetConnectionString(TestFiles.Template(), "dratara");

@@ -336,9 +336,40 @@ namespace System.Data.OleDb
         }
     }
 
-    /// <summary>The engine's own jobs on a whole file (Jet's JRO): the password it is kept under.</summary>
+    /// <summary>The engine's own jobs on a whole file (Jet's JRO): the password it is kept under, compaction.</summary>
     public static class JetEngine
     {
+        /// <summary>
+        /// JRO's CompactDatabase: a compacted copy of the source file as the destination file, under the
+        /// destination's password. Jet's encryption has no SQLite counterpart; the flag is recorded as the
+        /// file's user_version (1 = encrypted).
+        /// </summary>
+        public static void CompactDatabase(string sourceConnection, string destConnection)
+        {
+            string dest = OleDbConnection.GetProperty(destConnection, "Data Source");
+            if (File.Exists(dest))
+                throw new OleDbException("Database already exists.", -1, null);
+            using (var src = new OleDbConnection(sourceConnection))
+            {
+                src.Open();
+                using (var cmd = new SqliteCommand("VACUUM INTO ?", src.Inner))
+                {
+                    cmd.Parameters.Add(new SqliteParameter { Value = dest });
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            bool encrypt = string.Equals(OleDbConnection.GetProperty(destConnection, "Jet OLEDB:Encrypt Database"), "True", StringComparison.OrdinalIgnoreCase);
+            using (var c = new SqliteConnection("Data Source=" + dest + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = new SqliteCommand("DELETE FROM JetDatabasePassword; INSERT INTO JetDatabasePassword (Password) VALUES (?); PRAGMA user_version = " + (encrypt ? 1 : 0), c))
+                {
+                    cmd.Parameters.Add(new SqliteParameter { Value = OleDbConnection.GetProperty(destConnection, "Jet OLEDB:Database Password") });
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
         internal static string ReadPassword(SqliteConnection c)
         {
             using (var cmd = new SqliteCommand("SELECT name FROM sqlite_master WHERE type='table' AND name='JetDatabasePassword'", c))

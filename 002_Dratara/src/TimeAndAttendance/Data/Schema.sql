@@ -47,7 +47,7 @@ CREATE TABLE EmployeeAbsences (EmployeeID INT NOT NULL REFERENCES Employees(Empl
   Year INT NOT NULL, PRIMARY KEY (EmployeeID, AbsenceDate));
 CREATE TABLE EmployeeHolidays (EmployeeID INT NOT NULL REFERENCES Employees(EmployeeID) ON DELETE CASCADE, Year SMALLINT NOT NULL,
   AttendanceTypeID INT NOT NULL REFERENCES AttendanceTypes(AttendanceTypeID), NumDays SMALLINT NOT NULL DEFAULT 0,
-  PRIMARY KEY (EmployeeID, Year, AttendanceTypeID));
+  DaysCount SMALLINT NOT NULL DEFAULT 0, DaysLeft SMALLINT NOT NULL DEFAULT 0, PRIMARY KEY (EmployeeID, Year, AttendanceTypeID));
 CREATE TABLE Events (EventID INTEGER PRIMARY KEY AUTOINCREMENT, [DateTime] DATETIME NOT NULL,
   EmployeeID INT NOT NULL REFERENCES Employees(EmployeeID) ON DELETE CASCADE,
   ControlPointID INT NOT NULL REFERENCES ControlPoints(ControlPointID), EventTypeID INT NOT NULL REFERENCES EventTypes(EventTypeID),
