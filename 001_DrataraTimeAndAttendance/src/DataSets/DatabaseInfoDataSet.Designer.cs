@@ -1,45 +1,28 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("DatabaseInfoDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DatabaseInfoDataSet : global::System.Data.DataSet {
-
         private DatabaseInfoDataTable tableDatabaseInfo;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DatabaseInfoDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DatabaseInfoDataTable DatabaseInfo {
             get {
                 return this.tableDatabaseInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             DatabaseInfoDataSet cln = ((DatabaseInfoDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableDatabaseInfo = ((DatabaseInfoDataTable)(base.Tables["DatabaseInfo"]));
             if ((this.tableDatabaseInfo != null)) {
@@ -47,7 +30,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "DatabaseInfoDataSet";
             this.Prefix = "";
@@ -57,18 +39,12 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableDatabaseInfo);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class DatabaseInfoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnKey;
 
             private global::System.Data.DataColumn columnVal;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DatabaseInfoDataTable() {
                 this.TableName = "DatabaseInfo";
                 this.BeginInit();
@@ -76,36 +52,30 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KeyColumn {
                 get {
                     return this.columnKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValColumn {
                 get {
                     return this.columnVal;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DatabaseInfoRow this[int index] {
                 get {
                     return ((DatabaseInfoRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DatabaseInfoRow AddDatabaseInfoRow(string Key, string Val) {
                 DatabaseInfoRow rowDatabaseInfoRow = ((DatabaseInfoRow)(this.NewRow()));
                 rowDatabaseInfoRow.ItemArray = new object[] {
@@ -114,30 +84,25 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 return rowDatabaseInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DatabaseInfoDataTable cln = ((DatabaseInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DatabaseInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnKey = base.Columns["Key"];
                 this.columnVal = base.Columns["Val"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnKey = new global::System.Data.DataColumn("Key", typeof(global::System.String), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKey);
@@ -149,37 +114,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnKey.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DatabaseInfoRow NewDatabaseInfoRow() {
                 return ((DatabaseInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DatabaseInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DatabaseInfoRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DatabaseInfoRow : global::System.Data.DataRow {
-
             private DatabaseInfoDataTable tableDatabaseInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DatabaseInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDatabaseInfo = ((DatabaseInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Key {
                 get {
                     return ((string)(this[this.tableDatabaseInfo.KeyColumn]));
@@ -189,7 +145,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Val {
                 get {
                     try {
@@ -204,7 +159,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValNull() {
                 return this.IsNull(this.tableDatabaseInfo.ValColumn);
             }
@@ -214,15 +168,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DatabaseInfoTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -233,12 +178,10 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DatabaseInfoTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -248,7 +191,6 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -272,7 +214,6 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -282,7 +223,6 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -292,7 +232,6 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -316,13 +255,11 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Key", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "Key", global::System.Data.DataRowVersion.Original, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -332,9 +269,6 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(DatabaseInfoDataSet.DatabaseInfoDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -344,8 +278,6 @@ namespace Dratara.TimeAndAttendance.DataSets.DatabaseInfoDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(DatabaseInfoDataSet.DatabaseInfoDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }

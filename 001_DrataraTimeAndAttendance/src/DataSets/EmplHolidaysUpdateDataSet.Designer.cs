@@ -1,45 +1,28 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("EmplHolidaysUpdateDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class EmplHolidaysUpdateDataSet : global::System.Data.DataSet {
-
         private EmployeeHolidaysDataTable tableEmployeeHolidays;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EmplHolidaysUpdateDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EmployeeHolidaysDataTable EmployeeHolidays {
             get {
                 return this.tableEmployeeHolidays;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             EmplHolidaysUpdateDataSet cln = ((EmplHolidaysUpdateDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableEmployeeHolidays = ((EmployeeHolidaysDataTable)(base.Tables["EmployeeHolidays"]));
             if ((this.tableEmployeeHolidays != null)) {
@@ -47,7 +30,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "EmplHolidaysUpdateDataSet";
             this.Prefix = "";
@@ -57,13 +39,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableEmployeeHolidays);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class EmployeeHolidaysDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnEmployeeID;
 
             private global::System.Data.DataColumn columnYear;
@@ -78,7 +55,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
             private global::System.Data.DataColumn columnAbsenceDays;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeeHolidaysDataTable() {
                 this.TableName = "EmployeeHolidays";
                 this.BeginInit();
@@ -86,88 +62,74 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeIDColumn {
                 get {
                     return this.columnEmployeeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn YearColumn {
                 get {
                     return this.columnYear;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AttendanceTypeIDColumn {
                 get {
                     return this.columnAttendanceTypeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NumDaysColumn {
                 get {
                     return this.columnNumDays;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DaysCountColumn {
                 get {
                     return this.columnDaysCount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DaysLeftColumn {
                 get {
                     return this.columnDaysLeft;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AbsenceDaysColumn {
                 get {
                     return this.columnAbsenceDays;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeeHolidaysRow this[int index] {
                 get {
                     return ((EmployeeHolidaysRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 EmployeeHolidaysDataTable cln = ((EmployeeHolidaysDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new EmployeeHolidaysDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnEmployeeID = base.Columns["EmployeeID"];
                 this.columnYear = base.Columns["Year"];
@@ -178,7 +140,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnAbsenceDays = base.Columns["AbsenceDays"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeID = new global::System.Data.DataColumn("EmployeeID", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeID);
@@ -207,37 +168,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnAbsenceDays.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeeHolidaysRow NewEmployeeHolidaysRow() {
                 return ((EmployeeHolidaysRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new EmployeeHolidaysRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(EmployeeHolidaysRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EmployeeHolidaysRow : global::System.Data.DataRow {
-
             private EmployeeHolidaysDataTable tableEmployeeHolidays;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal EmployeeHolidaysRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableEmployeeHolidays = ((EmployeeHolidaysDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EmployeeID {
                 get {
                     return ((int)(this[this.tableEmployeeHolidays.EmployeeIDColumn]));
@@ -247,7 +199,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short Year {
                 get {
                     return ((short)(this[this.tableEmployeeHolidays.YearColumn]));
@@ -257,7 +208,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AttendanceTypeID {
                 get {
                     return ((int)(this[this.tableEmployeeHolidays.AttendanceTypeIDColumn]));
@@ -267,7 +217,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short NumDays {
                 get {
                     return ((short)(this[this.tableEmployeeHolidays.NumDaysColumn]));
@@ -277,7 +226,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short DaysCount {
                 get {
                     return ((short)(this[this.tableEmployeeHolidays.DaysCountColumn]));
@@ -287,7 +235,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short DaysLeft {
                 get {
                     return ((short)(this[this.tableEmployeeHolidays.DaysLeftColumn]));
@@ -297,7 +244,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AbsenceDays {
                 get {
                     return ((int)(this[this.tableEmployeeHolidays.AbsenceDaysColumn]));
@@ -312,15 +258,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class EmployeeHolidaysTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -331,12 +268,10 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EmployeeHolidaysTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -346,7 +281,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -367,7 +301,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -377,7 +310,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -387,7 +319,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -412,13 +343,11 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_AttendanceTypeID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "AttendanceTypeID", global::System.Data.DataRowVersion.Original, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -439,9 +368,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CalendarID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "CalendarID", global::System.Data.DataRowVersion.Current, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByEmployeeIDAndCalendarID(EmplHolidaysUpdateDataSet.EmployeeHolidaysDataTable dataTable, int EmployeeID, int CalendarID) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeID));
@@ -453,8 +379,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysUpdateDataSetTableAdapt
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(EmplHolidaysUpdateDataSet.EmployeeHolidaysDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }

@@ -1,45 +1,28 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("EmplHolidaysViewDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class EmplHolidaysViewDataSet : global::System.Data.DataSet {
-
         private VacationLeaveDataTable tableVacationLeave;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EmplHolidaysViewDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public VacationLeaveDataTable VacationLeave {
             get {
                 return this.tableVacationLeave;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             EmplHolidaysViewDataSet cln = ((EmplHolidaysViewDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableVacationLeave = ((VacationLeaveDataTable)(base.Tables["VacationLeave"]));
             if ((this.tableVacationLeave != null)) {
@@ -47,7 +30,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "EmplHolidaysViewDataSet";
             this.Prefix = "";
@@ -57,20 +39,14 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableVacationLeave);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class VacationLeaveDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnHolidayLeaveID;
 
             private global::System.Data.DataColumn columnAttendanceTypeId;
 
             private global::System.Data.DataColumn columnLeaveOnRequestAttTypeID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VacationLeaveDataTable() {
                 this.TableName = "VacationLeave";
                 this.BeginInit();
@@ -78,67 +54,56 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HolidayLeaveIDColumn {
                 get {
                     return this.columnHolidayLeaveID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AttendanceTypeIdColumn {
                 get {
                     return this.columnAttendanceTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeaveOnRequestAttTypeIDColumn {
                 get {
                     return this.columnLeaveOnRequestAttTypeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VacationLeaveRow this[int index] {
                 get {
                     return ((VacationLeaveRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 VacationLeaveDataTable cln = ((VacationLeaveDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new VacationLeaveDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnHolidayLeaveID = base.Columns["HolidayLeaveID"];
                 this.columnAttendanceTypeId = base.Columns["AttendanceTypeId"];
                 this.columnLeaveOnRequestAttTypeID = base.Columns["LeaveOnRequestAttTypeID"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnHolidayLeaveID = new global::System.Data.DataColumn("HolidayLeaveID", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHolidayLeaveID);
@@ -152,37 +117,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnHolidayLeaveID.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VacationLeaveRow NewVacationLeaveRow() {
                 return ((VacationLeaveRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new VacationLeaveRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(VacationLeaveRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class VacationLeaveRow : global::System.Data.DataRow {
-
             private VacationLeaveDataTable tableVacationLeave;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal VacationLeaveRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableVacationLeave = ((VacationLeaveDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int HolidayLeaveID {
                 get {
                     return ((int)(this[this.tableVacationLeave.HolidayLeaveIDColumn]));
@@ -192,7 +148,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AttendanceTypeId {
                 get {
                     try {
@@ -207,7 +162,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int LeaveOnRequestAttTypeID {
                 get {
                     try {
@@ -222,12 +176,10 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAttendanceTypeIdNull() {
                 return this.IsNull(this.tableVacationLeave.AttendanceTypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeaveOnRequestAttTypeIDNull() {
                 return this.IsNull(this.tableVacationLeave.LeaveOnRequestAttTypeIDColumn);
             }
@@ -237,15 +189,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class VacationLeaveTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -256,12 +199,10 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public VacationLeaveTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -271,7 +212,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -289,7 +229,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -299,7 +238,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -309,7 +247,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -321,13 +258,11 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -337,9 +272,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplHolidaysViewDataSetTableAdapter
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(EmplHolidaysViewDataSet.VacationLeaveDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {

@@ -1,45 +1,28 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("EmplViewDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class EmplViewDataSet : global::System.Data.DataSet {
-
         private EmployeesDataTable tableEmployees;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EmplViewDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EmployeesDataTable Employees {
             get {
                 return this.tableEmployees;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             EmplViewDataSet cln = ((EmplViewDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableEmployees = ((EmployeesDataTable)(base.Tables["Employees"]));
             if ((this.tableEmployees != null)) {
@@ -47,7 +30,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "EmplViewDataSet";
             this.Prefix = "";
@@ -57,13 +39,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableEmployees);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class EmployeesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnEmployeeID;
 
             private global::System.Data.DataColumn columnEmployeeTAID;
@@ -80,7 +57,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
             private global::System.Data.DataColumn columnDismissedDate;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeesDataTable() {
                 this.TableName = "Employees";
                 this.BeginInit();
@@ -88,95 +64,80 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeIDColumn {
                 get {
                     return this.columnEmployeeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeTAIDColumn {
                 get {
                     return this.columnEmployeeTAID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNameColumn {
                 get {
                     return this.columnFirstName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNameColumn {
                 get {
                     return this.columnLastName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GroupNameColumn {
                 get {
                     return this.columnGroupName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CalendarIDColumn {
                 get {
                     return this.columnCalendarID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmploymentDateColumn {
                 get {
                     return this.columnEmploymentDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DismissedDateColumn {
                 get {
                     return this.columnDismissedDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeesRow this[int index] {
                 get {
                     return ((EmployeesRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 EmployeesDataTable cln = ((EmployeesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new EmployeesDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnEmployeeID = base.Columns["EmployeeID"];
                 this.columnEmployeeTAID = base.Columns["EmployeeTAID"];
@@ -188,7 +149,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnDismissedDate = base.Columns["DismissedDate"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeID = new global::System.Data.DataColumn("EmployeeID", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeID);
@@ -212,37 +172,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnEmployeeID.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeesRow NewEmployeesRow() {
                 return ((EmployeesRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new EmployeesRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(EmployeesRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EmployeesRow : global::System.Data.DataRow {
-
             private EmployeesDataTable tableEmployees;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal EmployeesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableEmployees = ((EmployeesDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EmployeeID {
                 get {
                     return ((int)(this[this.tableEmployees.EmployeeIDColumn]));
@@ -252,7 +203,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EmployeeTAID {
                 get {
                     try {
@@ -267,7 +217,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstName {
                 get {
                     try {
@@ -282,7 +231,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastName {
                 get {
                     try {
@@ -297,7 +245,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string GroupName {
                 get {
                     try {
@@ -312,7 +259,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CalendarID {
                 get {
                     try {
@@ -327,7 +273,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime EmploymentDate {
                 get {
                     try {
@@ -342,7 +287,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime DismissedDate {
                 get {
                     try {
@@ -357,37 +301,30 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmployeeTAIDNull() {
                 return this.IsNull(this.tableEmployees.EmployeeTAIDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstNameNull() {
                 return this.IsNull(this.tableEmployees.FirstNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLastNameNull() {
                 return this.IsNull(this.tableEmployees.LastNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGroupNameNull() {
                 return this.IsNull(this.tableEmployees.GroupNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCalendarIDNull() {
                 return this.IsNull(this.tableEmployees.CalendarIDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmploymentDateNull() {
                 return this.IsNull(this.tableEmployees.EmploymentDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDismissedDateNull() {
                 return this.IsNull(this.tableEmployees.DismissedDateColumn);
             }
@@ -397,15 +334,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class EmployeesTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -416,12 +344,10 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EmployeesTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -431,7 +357,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -449,7 +374,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -459,7 +383,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -469,7 +392,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -486,13 +408,11 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[4];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -529,9 +449,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(EmplViewDataSet.EmployeesDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -541,9 +458,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByEmployeeGroupID(EmplViewDataSet.EmployeesDataTable dataTable, int EmployeeGroupID) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeGroupID));
@@ -554,9 +468,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByEmployeeID(EmplViewDataSet.EmployeesDataTable dataTable, int EmployeeID) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeID));
@@ -567,9 +478,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual EmplViewDataSet.EmployeesDataTable GetDataByEmployeeID(int EmployeeID) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeID));
@@ -578,9 +486,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             return dataTable;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBAsicEmplData(EmplViewDataSet.EmployeesDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[3];
             if ((this.ClearBeforeFill == true)) {
@@ -590,9 +495,6 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual EmplViewDataSet.EmployeesDataTable GetEmployeeIDs() {
             this.Adapter.SelectCommand = this.CommandCollection[3];
             EmplViewDataSet.EmployeesDataTable dataTable = new EmplViewDataSet.EmployeesDataTable();

@@ -1,45 +1,28 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("EventsViewDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class EventsViewDataSet : global::System.Data.DataSet {
-
         private EventsDataTable tableEvents;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EventsViewDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EventsDataTable Events {
             get {
                 return this.tableEvents;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             EventsViewDataSet cln = ((EventsViewDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableEvents = ((EventsDataTable)(base.Tables["Events"]));
             if ((this.tableEvents != null)) {
@@ -47,7 +30,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "EventsViewDataSet";
             this.Prefix = "";
@@ -57,13 +39,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableEvents);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class EventsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnDateTime;
 
             private global::System.Data.DataColumn columnEdited;
@@ -92,7 +69,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
             private global::System.Data.DataColumn columnEventCode;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EventsDataTable() {
                 this.TableName = "Events";
                 this.BeginInit();
@@ -100,137 +76,116 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateTimeColumn {
                 get {
                     return this.columnDateTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EditedColumn {
                 get {
                     return this.columnEdited;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeTAIDColumn {
                 get {
                     return this.columnEmployeeTAID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNameColumn {
                 get {
                     return this.columnFirstName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNameColumn {
                 get {
                     return this.columnLastName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeGroupsNameColumn {
                 get {
                     return this.columnEmployeeGroupsName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventIDColumn {
                 get {
                     return this.columnEventID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeIDColumn {
                 get {
                     return this.columnEmployeeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ControlPointsNameColumn {
                 get {
                     return this.columnControlPointsName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DeletedColumn {
                 get {
                     return this.columnDeleted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EmployeeGroupIDColumn {
                 get {
                     return this.columnEmployeeGroupID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ControlPointIDColumn {
                 get {
                     return this.columnControlPointID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventTypesNameColumn {
                 get {
                     return this.columnEventTypesName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventCodeColumn {
                 get {
                     return this.columnEventCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EventsRow this[int index] {
                 get {
                     return ((EventsRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 EventsDataTable cln = ((EventsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new EventsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDateTime = base.Columns["DateTime"];
                 this.columnEdited = base.Columns["Edited"];
@@ -248,7 +203,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnEventCode = base.Columns["EventCode"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnDateTime = new global::System.Data.DataColumn("DateTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDateTime);
@@ -290,37 +244,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnDeleted.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EventsRow NewEventsRow() {
                 return ((EventsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new EventsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(EventsRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EventsRow : global::System.Data.DataRow {
-
             private EventsDataTable tableEvents;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal EventsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableEvents = ((EventsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime DateTime {
                 get {
                     return ((System.DateTime)(this[this.tableEvents.DateTimeColumn]));
@@ -330,7 +275,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Edited {
                 get {
                     return ((bool)(this[this.tableEvents.EditedColumn]));
@@ -340,7 +284,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EmployeeTAID {
                 get {
                     try {
@@ -355,7 +298,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstName {
                 get {
                     try {
@@ -370,7 +312,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastName {
                 get {
                     try {
@@ -385,7 +326,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EmployeeGroupsName {
                 get {
                     try {
@@ -400,7 +340,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EventID {
                 get {
                     return ((int)(this[this.tableEvents.EventIDColumn]));
@@ -410,7 +349,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EmployeeID {
                 get {
                     try {
@@ -425,7 +363,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ControlPointsName {
                 get {
                     try {
@@ -440,7 +377,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Deleted {
                 get {
                     return ((bool)(this[this.tableEvents.DeletedColumn]));
@@ -450,7 +386,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EmployeeGroupID {
                 get {
                     try {
@@ -465,7 +400,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ControlPointID {
                 get {
                     try {
@@ -480,7 +414,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EventTypesName {
                 get {
                     try {
@@ -495,7 +428,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EventCode {
                 get {
                     try {
@@ -510,52 +442,42 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmployeeTAIDNull() {
                 return this.IsNull(this.tableEvents.EmployeeTAIDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstNameNull() {
                 return this.IsNull(this.tableEvents.FirstNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLastNameNull() {
                 return this.IsNull(this.tableEvents.LastNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmployeeGroupsNameNull() {
                 return this.IsNull(this.tableEvents.EmployeeGroupsNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmployeeIDNull() {
                 return this.IsNull(this.tableEvents.EmployeeIDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsControlPointsNameNull() {
                 return this.IsNull(this.tableEvents.ControlPointsNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEmployeeGroupIDNull() {
                 return this.IsNull(this.tableEvents.EmployeeGroupIDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsControlPointIDNull() {
                 return this.IsNull(this.tableEvents.ControlPointIDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventTypesNameNull() {
                 return this.IsNull(this.tableEvents.EventTypesNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventCodeNull() {
                 return this.IsNull(this.tableEvents.EventCodeColumn);
             }

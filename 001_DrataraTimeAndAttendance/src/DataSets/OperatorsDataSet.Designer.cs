@@ -1,45 +1,28 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("OperatorsDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class OperatorsDataSet : global::System.Data.DataSet {
-
         private OperatorsDataTable tableOperators;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OperatorsDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OperatorsDataTable Operators {
             get {
                 return this.tableOperators;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             OperatorsDataSet cln = ((OperatorsDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableOperators = ((OperatorsDataTable)(base.Tables["Operators"]));
             if ((this.tableOperators != null)) {
@@ -47,7 +30,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "OperatorsDataSet";
             this.Prefix = "";
@@ -57,13 +39,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableOperators);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class OperatorsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnOperatorID;
 
             private global::System.Data.DataColumn columnLogin;
@@ -74,7 +51,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
             private global::System.Data.DataColumn columnPredefined;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OperatorsDataTable() {
                 this.TableName = "Operators";
                 this.BeginInit();
@@ -82,74 +58,62 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OperatorIDColumn {
                 get {
                     return this.columnOperatorID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LoginColumn {
                 get {
                     return this.columnLogin;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PasswordColumn {
                 get {
                     return this.columnPassword;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PermissionsColumn {
                 get {
                     return this.columnPermissions;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PredefinedColumn {
                 get {
                     return this.columnPredefined;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OperatorsRow this[int index] {
                 get {
                     return ((OperatorsRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OperatorsDataTable cln = ((OperatorsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OperatorsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOperatorID = base.Columns["OperatorID"];
                 this.columnLogin = base.Columns["Login"];
@@ -158,7 +122,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnPredefined = base.Columns["Predefined"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOperatorID = new global::System.Data.DataColumn("OperatorID", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOperatorID);
@@ -180,37 +143,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnLogin.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OperatorsRow NewOperatorsRow() {
                 return ((OperatorsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OperatorsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OperatorsRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class OperatorsRow : global::System.Data.DataRow {
-
             private OperatorsDataTable tableOperators;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OperatorsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOperators = ((OperatorsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OperatorID {
                 get {
                     return ((int)(this[this.tableOperators.OperatorIDColumn]));
@@ -220,7 +174,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Login {
                 get {
                     return ((string)(this[this.tableOperators.LoginColumn]));
@@ -230,7 +183,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Password {
                 get {
                     try {
@@ -245,7 +197,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Permissions {
                 get {
                     try {
@@ -260,7 +211,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Predefined {
                 get {
                     try {
@@ -275,17 +225,14 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPasswordNull() {
                 return this.IsNull(this.tableOperators.PasswordColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPermissionsNull() {
                 return this.IsNull(this.tableOperators.PermissionsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPredefinedNull() {
                 return this.IsNull(this.tableOperators.PredefinedColumn);
             }
@@ -295,15 +242,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class OperatorsTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -314,12 +252,10 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OperatorsTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -329,7 +265,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -356,7 +291,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -366,7 +300,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -376,7 +309,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -412,13 +344,11 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_OperatorID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "OperatorID", global::System.Data.DataRowVersion.Original, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[5];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -461,9 +391,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             this._commandCollection[4].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("OperatorID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "OperatorID", global::System.Data.DataRowVersion.Current, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(OperatorsDataSet.OperatorsDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -473,9 +400,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual OperatorsDataSet.OperatorsDataTable GetDataByOperatorID(int OperatorID) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(OperatorID));
@@ -484,9 +408,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             return dataTable;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, false)]
         public virtual int InsertOperator(string Login, string Password, string Permissions) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[2];
             if ((Login == null)) {
@@ -524,9 +445,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int UpdateOperator(string Login, string Password, string Permissions, string Original_Login) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[3];
             if ((Login == null)) {
@@ -570,9 +488,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
         public virtual int DeleteOperator(int OperatorID) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[4];
             command.Parameters[0].Value = ((int)(OperatorID));
@@ -593,8 +508,6 @@ namespace Dratara.TimeAndAttendance.DataSets.OperatorsDataSetTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(OperatorsDataSet.OperatorsDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }

@@ -1,56 +1,36 @@
 #pragma warning disable 1591
 
 namespace Dratara.TimeAndAttendance.DataSets {
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("VacationLeave")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class VacationLeaveEditDataSet : global::System.Data.DataSet {
-
         private VacationLeaveDataTable tableVacationLeave;
 
         private AttendanceTypesDataTable tableAttendanceTypes;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public VacationLeaveEditDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public VacationLeaveDataTable VacationLeave {
             get {
                 return this.tableVacationLeave;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public AttendanceTypesDataTable AttendanceTypes {
             get {
                 return this.tableAttendanceTypes;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             VacationLeaveEditDataSet cln = ((VacationLeaveEditDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableVacationLeave = ((VacationLeaveDataTable)(base.Tables["VacationLeave"]));
             if ((this.tableVacationLeave != null)) {
@@ -62,7 +42,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "VacationLeave";
             this.Prefix = "";
@@ -74,20 +53,14 @@ namespace Dratara.TimeAndAttendance.DataSets {
             base.Tables.Add(this.tableAttendanceTypes);
         }
 
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class VacationLeaveDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnHolidayLeaveID;
 
             private global::System.Data.DataColumn columnAttendanceTypeId;
 
             private global::System.Data.DataColumn columnLeaveOnRequestAttTypeID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VacationLeaveDataTable() {
                 this.TableName = "VacationLeave";
                 this.BeginInit();
@@ -95,67 +68,56 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HolidayLeaveIDColumn {
                 get {
                     return this.columnHolidayLeaveID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AttendanceTypeIdColumn {
                 get {
                     return this.columnAttendanceTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeaveOnRequestAttTypeIDColumn {
                 get {
                     return this.columnLeaveOnRequestAttTypeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VacationLeaveRow this[int index] {
                 get {
                     return ((VacationLeaveRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 VacationLeaveDataTable cln = ((VacationLeaveDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new VacationLeaveDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnHolidayLeaveID = base.Columns["HolidayLeaveID"];
                 this.columnAttendanceTypeId = base.Columns["AttendanceTypeId"];
                 this.columnLeaveOnRequestAttTypeID = base.Columns["LeaveOnRequestAttTypeID"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnHolidayLeaveID = new global::System.Data.DataColumn("HolidayLeaveID", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHolidayLeaveID);
@@ -169,37 +131,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnHolidayLeaveID.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VacationLeaveRow NewVacationLeaveRow() {
                 return ((VacationLeaveRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new VacationLeaveRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(VacationLeaveRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class VacationLeaveRow : global::System.Data.DataRow {
-
             private VacationLeaveDataTable tableVacationLeave;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal VacationLeaveRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableVacationLeave = ((VacationLeaveDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int HolidayLeaveID {
                 get {
                     return ((int)(this[this.tableVacationLeave.HolidayLeaveIDColumn]));
@@ -209,7 +162,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Nullable<int> AttendanceTypeId {
                 get {
                     if (this.IsAttendanceTypeIdNull()) {
@@ -227,7 +179,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Nullable<int> LeaveOnRequestAttTypeID {
                 get {
                     if (this.IsLeaveOnRequestAttTypeIDNull()) {
@@ -245,32 +196,23 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAttendanceTypeIdNull() {
                 return this.IsNull(this.tableVacationLeave.AttendanceTypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeaveOnRequestAttTypeIDNull() {
                 return this.IsNull(this.tableVacationLeave.LeaveOnRequestAttTypeIDColumn);
             }
         }
 
-
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class AttendanceTypesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
             private global::System.Data.DataColumn columnAttendanceTypeID;
 
             private global::System.Data.DataColumn columnCode;
 
             private global::System.Data.DataColumn columnCustom1;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttendanceTypesDataTable() {
                 this.TableName = "AttendanceTypes";
                 this.BeginInit();
@@ -278,67 +220,56 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AttendanceTypeIDColumn {
                 get {
                     return this.columnAttendanceTypeID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CodeColumn {
                 get {
                     return this.columnCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Custom1Column {
                 get {
                     return this.columnCustom1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttendanceTypesRow this[int index] {
                 get {
                     return ((AttendanceTypesRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 AttendanceTypesDataTable cln = ((AttendanceTypesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new AttendanceTypesDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAttendanceTypeID = base.Columns["AttendanceTypeID"];
                 this.columnCode = base.Columns["Code"];
                 this.columnCustom1 = base.Columns["Custom1"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAttendanceTypeID = new global::System.Data.DataColumn("AttendanceTypeID", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAttendanceTypeID);
@@ -356,37 +287,28 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnCode.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttendanceTypesRow NewAttendanceTypesRow() {
                 return ((AttendanceTypesRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AttendanceTypesRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(AttendanceTypesRow);
             }
         }
 
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AttendanceTypesRow : global::System.Data.DataRow {
-
             private AttendanceTypesDataTable tableAttendanceTypes;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AttendanceTypesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAttendanceTypes = ((AttendanceTypesDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AttendanceTypeID {
                 get {
                     return ((int)(this[this.tableAttendanceTypes.AttendanceTypeIDColumn]));
@@ -396,7 +318,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Code {
                 get {
                     return ((string)(this[this.tableAttendanceTypes.CodeColumn]));
@@ -406,7 +327,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Custom1 {
                 get {
                     if ((this.IsCustom1Null() == true)) {
@@ -421,7 +341,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustom1Null() {
                 return this.IsNull(this.tableAttendanceTypes.Custom1Column);
             }
@@ -431,15 +350,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class VacationLeaveTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -450,12 +360,10 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public VacationLeaveTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -465,7 +373,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -489,7 +396,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -499,7 +405,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -509,7 +414,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -536,13 +440,11 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_HolidayLeaveID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HolidayLeaveID", global::System.Data.DataRowVersion.Original, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[3];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -573,9 +475,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_HolidayLeaveID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HolidayLeaveID", global::System.Data.DataRowVersion.Current, false, null));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByHolidayLeaveID(VacationLeaveEditDataSet.VacationLeaveDataTable dataTable, int HolidayLeaveID) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(HolidayLeaveID));
@@ -586,9 +485,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, false)]
         public virtual int InsertVacationLeave(int HolidayLeaveID, int AttendanceTypeID, int LeaveOnRequestAttTypeID) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[1];
             command.Parameters[0].Value = ((int)(HolidayLeaveID));
@@ -611,9 +507,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int UpdateVacationLeave(int HolidayLeaveID, int AttendanceTypeID, int LeaveOnRequestAttTypeID, int Original_HolidayLeaveID) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[2];
             command.Parameters[0].Value = ((int)(HolidayLeaveID));
@@ -637,8 +530,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(VacationLeaveEditDataSet.VacationLeaveDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
@@ -646,15 +537,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
 }
 
 namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
-
-
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class AttendanceTypesTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -665,12 +547,10 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public AttendanceTypesTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -680,7 +560,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -698,7 +577,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -708,7 +586,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -718,7 +595,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -730,13 +606,11 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::Dratara.TimeAndAttendance.Properties.Settings.Default.DatabaseConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -747,9 +621,6 @@ namespace Dratara.TimeAndAttendance.DataSets.VacationLeaveTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(VacationLeaveEditDataSet.AttendanceTypesDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
