@@ -70,7 +70,7 @@ namespace Dratara.TimeAndAttendance.DataSets.SimpleQuestionsDataSetTableAdapters
                                     FROM          DayDefinitionPeriods
                                     WHERE      (Type = ?))) AND (AttendanceTypeID NOT IN
                                   (SELECT     p.AttendanceTypeID
-                                    FROM          DayDefinitionPeriods p
+                                    FROM          DayDefinitionPeriods AS p
                                     WHERE      (p.DayDefinitionID = DayDefinitionPeriods.DayDefinitionID) AND (p.Type = ?)))";
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[2])).CommandType = global::System.Data.CommandType.Text;
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[2])).Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Trim", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "Trim", global::System.Data.DataRowVersion.Current, false, null));
