@@ -4276,6 +4276,18 @@ namespace Dratara.TimeAndAttendance.Strings {
             }
         }
         
+        internal static string WrongDatabasePassword {
+            get {
+                return ResourceManager.GetString("WrongDatabasePassword", resourceCulture);
+            }
+        }
+        
+        internal static string WrongOperatorLoginOrPassword {
+            get {
+                return ResourceManager.GetString("WrongOperatorLoginOrPassword", resourceCulture);
+            }
+        }
+        
         internal static string WrongPassword {
             get {
                 return ResourceManager.GetString("WrongPassword", resourceCulture);
