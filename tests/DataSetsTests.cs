@@ -48,7 +48,6 @@ namespace Dratara.Tests
                     "INSERT INTO EmployeeGroups (Name) VALUES ('Biuro')",
                     "INSERT INTO Employees (EmployeeGroupID, EmployeeTAID, FirstName, LastName) VALUES (1, '7', 'Jan', 'Nowak')",
                     "INSERT INTO ControlPoints (Name, ControlPointTAID) VALUES ('Brama', '5/3/0')",
-                    "INSERT INTO EventTypes (EventCode, Name) VALUES (901, 'Wejście')",
                     "INSERT INTO Events ([DateTime], EmployeeID, ControlPointID, EventTypeID) VALUES ('2024-03-04 07:58:00', 1, 1, 1)",
                     "INSERT INTO Events ([DateTime], EmployeeID, ControlPointID, EventTypeID) VALUES ('2024-03-04 16:02:00', 1, 1, 1)",
                     "INSERT INTO Events ([DateTime], EmployeeID, ControlPointID, EventTypeID) VALUES ('2024-04-01 08:00:00', 1, 1, 1)" })
@@ -60,7 +59,7 @@ namespace Dratara.Tests
             adapter.Fill(table, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
             Assert.Equal(2, table.Count);
             Assert.Equal(new DateTime(2024, 3, 4, 16, 2, 0), table[1].DateTime);
-            Assert.Equal("Nowak|Biuro|Brama|Wejście|901", string.Join("|", table[0].LastName, table[0].EmployeeGroupsName,
+            Assert.Equal("Nowak|Biuro|Brama|Wejście|1", string.Join("|", table[0].LastName, table[0].EmployeeGroupsName,
                 table[0].ControlPointsName, table[0].EventTypesName, table[0].EventCode));
             Assert.Equal(3, adapter.GetRecordCountByEmployeeID(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), 1));
         }

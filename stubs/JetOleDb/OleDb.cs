@@ -319,6 +319,8 @@ namespace System.Data.OleDb
                 return "";
             // Jet's Yes/No literals and its Now() function.
             sql = Regex.Replace(sql, "\\bNow\\(\\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
+            // Jet's string concatenation operator.
+            sql = sql.Replace(" & ", " || ");
             return sql;
         }
 

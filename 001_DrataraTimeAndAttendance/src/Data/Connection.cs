@@ -18,7 +18,7 @@ namespace Dratara.TimeAndAttendance.Data
         public static String ConnectionString
         {
             get { return Connection._connectionString; }
-            set { Connection._connectionString = value; }
+            set { Connection._connectionString = value; _holman = null; }
         }
         public static void CheckConnectionString()
         {
@@ -36,8 +36,8 @@ namespace Dratara.TimeAndAttendance.Data
                 if (_holman == null)
                 {
                     _holman = new HolidaysManager();
-                    // The manager is cached before this fill runs, so a later call returns the
-                    // same instance without filling it again.
+                    // The manager is cached until the connection string changes, so a later call
+                    // for the same file returns the same instance without filling it again.
                     _holman.FillHolidaysGlobal();
                 }
                 return _holman;

@@ -266,7 +266,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
         
         private void ProcessFirstAndLastEvents(int beginDayDefAttPeriodRowIndex, int endDayDefAttPeriodRowIndex, DayDef currentDayDef, ref bool canNullBeginAttendanceType) {
             int insertedCount = 0;
-            DumpDay(beginDayDefAttPeriodRowIndex + 1, endDayDefAttPeriodRowIndex, currentDayDef);
             if (_firstEventToWorkIdx > -1) {
                 global::System.DateTime minBeginWork = currentDayDef.GetMinBeginWorkDateTime();
                 for (int i = beginDayDefAttPeriodRowIndex + 1; i < _firstEventToWorkIdx; i++) {

@@ -40,8 +40,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
             _sumofAbsencesWithoutExcuse = 0;
             _sumOfLeaveOnDemand = 0;
 
-            nightTimeMarker = false;
             foreach (var id in attendanceTypeIDList) {
+                nightTimeMarker = false;
                 global::System.TimeSpan calcTime = global::System.TimeSpan.Zero;
                 global::System.TimeSpan fullTime = global::System.TimeSpan.Zero;
                 global::System.TimeSpan nightTime = global::System.TimeSpan.Zero;
@@ -215,9 +215,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
                             nightTime, sunHolidayTime, daysToLeaveAllowance);
                         if (attTypeRow.ToWorkTime) {
                             _sumCalcWorkTime += calcTime;
-                            // nightTimeMarker is set once per call and never reset inside the type
-                            // loop. After any overtime row yields night time, later types add no
-                            // night time here. Types summed before that point already did.
+                            // A type whose overtime rows yielded night time has already added it
+                            // above.
                             if (!nightTimeMarker) {
                                 _sumNightTime += nightTime;
                             }
@@ -340,7 +339,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
             // _holidays holds any entry, from here or from AddCalDaysToEvents, the load is
             // skipped.
             if (_holidays.Count == 0) {
-                _holidays.FillHolidays(_employeeID, startPeriod, endPeriod);
+                _holidays.FillHolidays(_calendarID, startPeriod, endPeriod);
             }            
 
             if (!(_holidays.IsHoliday(_calendarID, startPeriod, dt) ||
@@ -366,11 +365,10 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 return true;
             }
 
-            // After the earlier returns, only the start is a calendar holiday here. The employee
-            // ID is passed where the calendar ID normally goes.
+            // After the earlier returns, only the start is a calendar holiday here.
             if (!_holidays.IsHoliday(_calendarID, endPeriod, dt)) {
-                if (_holidays.IsHoliday(_employeeID, endPeriod, dt) &&
-                    _holidays.IsHoliday(_employeeID, startPeriod, dt)) {
+                if (_holidays.IsHoliday(_calendarID, endPeriod, dt) &&
+                    _holidays.IsHoliday(_calendarID, startPeriod, dt)) {
                     SunHolidayPeriod = endPeriod - startPeriod;
                     if (SunHolidayPeriod > endPeriod - startPeriod) {
                         SunHolidayPeriod = endPeriod - startPeriod;

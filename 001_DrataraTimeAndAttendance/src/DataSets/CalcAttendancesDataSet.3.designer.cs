@@ -273,7 +273,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
             var result = string.Empty;
             foreach (AttendanceRowFlags v in _values)
             {
-                if ((v | value) == v)
+                if (v != AttendanceRowFlags.None && (v & value) == v)
                 {
                     if (result != string.Empty)
                         result += ",";

@@ -110,14 +110,6 @@ namespace Dratara.TimeAndAttendance.DataSets
 
         private DateTime _debugDateTime; 
 
-        //lista dni wolnych i sobót
-        private List<DateTime> _freeDays;
-        //lista definicji dni
-        private List<DayDef> _dayDefs;
-        private Dictionary<DateTime, TimePeriod> _nightTimePeriods;
-
-        private EmplHolidaysViewDataSet.VacationLeaveDataTable _vacation;
-
         #region Pola do cache'owania
 
         /// <summary>
@@ -135,123 +127,6 @@ namespace Dratara.TimeAndAttendance.DataSets
         #endregion Pola do cache'owania
 
         #region Właściwości
-
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public CalendarDaysDataTable CalendarDays
-        {
-            get
-            {
-                return this.tableCalendarDays;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public DayDefinitionsDataTable DayDefinitions
-        {
-            get
-            {
-                return this.tableDayDefinitions;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public EventsDataTable Events
-        {
-            get
-            {
-                return this.tableEvents;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public EmployeeAbsencesDataTable EmployeeAbsences
-        {
-            get
-            {
-                return this.tableEmployeeAbsences;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public AttendanceTypesDataTable AttendanceTypes
-        {
-            get
-            {
-                return this.tableAttendanceTypes;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public DayDefinitionPeriodsDataTable DayDefinitionPeriods
-        {
-            get
-            {
-                return this.tableDayDefinitionPeriods;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public EmployeeCalendarDaysDataTable EmployeeCalendarDays
-        {
-            get
-            {
-                return this.tableEmployeeCalendarDays;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public AttendancePeriodsDataTable AttendancePeriods
-        {
-            get
-            {
-                return this.tableAttendancePeriods;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public SumResultDataTable SumResult
-        {
-            get
-            {
-                return this.tableSumResult;
-            }
-        }        
 
         /// <summary>
         /// The Sum fields are only read here. The code that fills them runs outside this file.
