@@ -6,6 +6,12 @@ namespace Dratara.TimeAndAttendance.ImportExport
 	public enum MergingDuplicatesOptions
 	{
 		IgnoreImportedDuplicates,
-		ReplaceExistingDuplicates
+		ReplaceExistingDuplicates,
+		// Other names the callers use for the same two choices.
+		SkipExisting = IgnoreImportedDuplicates,
+		SkipDuplicates = IgnoreImportedDuplicates,
+		Skip = IgnoreImportedDuplicates,
+		IgnoreRecords = IgnoreImportedDuplicates,
+		MergeRecords = ReplaceExistingDuplicates
 	}
 }
