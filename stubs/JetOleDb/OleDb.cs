@@ -294,7 +294,7 @@ namespace System.Data.OleDb
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
             SqliteCommand c = Build();
-            try { return c.ExecuteReader(behavior); }
+            try { return new JetDataReader(c.ExecuteReader(behavior)); }
             catch (SqliteException x) { throw OleDbException.From(x); }
         }
     }

@@ -511,9 +511,9 @@ namespace Dratara.TimeAndAttendance.Forms
 
                         richTextBox1.Text += rcpFileName;
 
-                        // The source file is deleted only when the import returned. If it threw,
-                        // the outer catch is reached first and the file is kept. Delete failures
-                        // are ignored.
+                        // The source file is deleted only when the import returned. A wrong header
+                        // or a bad line throws, the outer catch is reached first and the file is
+                        // kept. Delete failures are ignored.
                         try
                         {
                             //delete file now

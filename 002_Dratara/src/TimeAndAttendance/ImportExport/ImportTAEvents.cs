@@ -37,8 +37,8 @@ namespace Dratara.TimeAndAttendance.ImportExport
 
         /// <summary>
         /// Format: a header line starting "Dratara RCP" or "RCP Master", then lines
-        /// "dateTime;employeeTAID;eventCode;controlPointTAID". Returns the report text, or an error
-        /// string on a bad header or bad line.
+        /// "dateTime;employeeTAID;eventCode;controlPointTAID". Returns the report text; a bad header
+        /// or bad line throws InvalidDataException with the message, so the caller keeps the file.
         /// </summary>
         public static string ImportPRMasterRCP(string fileName, string connectionString, MergingDuplicatesOptions options, ProgressEvent progress)
         {
@@ -53,13 +53,13 @@ namespace Dratara.TimeAndAttendance.ImportExport
                 if (_break) throw new UserBreakException();
                 int recCountSumSaved = 0;
 
-                // An empty file is answered with the same message as a wrong header.
+                // An empty file is answered with the message a wrong header throws.
                 if (sr.BaseStream.Length > 0)     
                 {
                     string sMasterRCP = sr.ReadLine();
                     // ReadLine returns null for a file holding only a line break, and StartsWith
                     // on null would throw here.
-                    if (!sMasterRCP.StartsWith("Dratara RCP") && !sMasterRCP.StartsWith("RCP Master")) return Dratara.TimeAndAttendance.Strings.Misc.m159;
+                    if (!sMasterRCP.StartsWith("Dratara RCP") && !sMasterRCP.StartsWith("RCP Master")) throw new InvalidDataException(Dratara.TimeAndAttendance.Strings.Misc.m159);
                     // Keeps the text between the first '(' and the last character, e.g. "RCP
                     // Master (ABC)" gives "ABC". The value is not used afterwards.
                     sMasterRCP = sMasterRCP.Substring(sMasterRCP.IndexOf('(') + 1);
@@ -174,8 +174,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
                             {
                                 String strError = Strings.Misc.m363;
                                 string str = LocalizedString.Format(strError, 363, recCountSumSaved + 1);
-                                MainForm.ShowError(str);                                
-                                return str;
+                                throw new InvalidDataException(str);
                             }
 
                             try
