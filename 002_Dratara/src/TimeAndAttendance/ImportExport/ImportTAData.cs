@@ -52,7 +52,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((table.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                EmplGroupsDataSetTableAdapters.EmployeeGroupsTableAdapter gtAdapter = new EmplGroupsDataSetTableAdapters.EmployeeGroupsTableAdapter();
+                DataSets.EmplGroupsDataSetTableAdapters.EmployeeGroupsTableAdapter gtAdapter = new DataSets.EmplGroupsDataSetTableAdapters.EmployeeGroupsTableAdapter();
                 gtAdapter.Connection = conn;
                 conn.Open();
                 try
@@ -141,13 +141,13 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((table.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                EmplDetailsEditDataSetTableAdapters.EmployeesTableAdapter empAdapter = new EmplDetailsEditDataSetTableAdapters.EmployeesTableAdapter();
+                DataSets.EmplDetailsEditDataSetTableAdapters.EmployeesTableAdapter empAdapter = new DataSets.EmplDetailsEditDataSetTableAdapters.EmployeesTableAdapter();
                 empAdapter.Connection = conn;
-                EmplAbsencesDataSetTableAdapters.EmployeeAbsencesTableAdapter absenceAdapter = new EmplAbsencesDataSetTableAdapters.EmployeeAbsencesTableAdapter();
+                DataSets.EmplAbsencesDataSetTableAdapters.EmployeeAbsencesTableAdapter absenceAdapter = new DataSets.EmplAbsencesDataSetTableAdapters.EmployeeAbsencesTableAdapter();
                 absenceAdapter.Connection = conn;
-                CalendarDaysDataSetTableAdapters.EmployeeCalendarDaysTableAdapter calDaysAdapter = new CalendarDaysDataSetTableAdapters.EmployeeCalendarDaysTableAdapter();
+                DataSets.CalendarDaysDataSetTableAdapters.EmployeeCalendarDaysTableAdapter calDaysAdapter = new DataSets.CalendarDaysDataSetTableAdapters.EmployeeCalendarDaysTableAdapter();
                 calDaysAdapter.Connection = conn;
-                EmplHolidaysEditDataSetTableAdapters.EmployeeHolidaysTableAdapter holidaysAdapter = new EmplHolidaysEditDataSetTableAdapters.EmployeeHolidaysTableAdapter();
+                DataSets.EmplHolidaysEditDataSetTableAdapters.EmployeeHolidaysTableAdapter holidaysAdapter = new DataSets.EmplHolidaysEditDataSetTableAdapters.EmployeeHolidaysTableAdapter();
                 holidaysAdapter.Connection = conn;
 
                 conn.Open();
@@ -483,9 +483,9 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((dtCalendars.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                CalendarsDataSetTableAdapters.CalendarsTableAdapter calAdapter = new CalendarsDataSetTableAdapters.CalendarsTableAdapter();
+                DataSets.CalendarsDataSetTableAdapters.CalendarsTableAdapter calAdapter = new DataSets.CalendarsDataSetTableAdapters.CalendarsTableAdapter();
                 calAdapter.Connection = conn;
-                CalendarDaysDataSetTableAdapters.CalendarDaysTableAdapter calDaysAdapter = new CalendarDaysDataSetTableAdapters.CalendarDaysTableAdapter();
+                DataSets.CalendarDaysDataSetTableAdapters.CalendarDaysTableAdapter calDaysAdapter = new DataSets.CalendarDaysDataSetTableAdapters.CalendarDaysTableAdapter();
                 calDaysAdapter.Connection = conn;
                 DayDefsEditDataSet.DayDefinitionsDataTable tableDayDefsSpr = Tables.GetDayDefinitionsDataTable(connectionString);
                 conn.Open();
@@ -625,7 +625,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((tableMerge.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                ControlPointsDataSetTableAdapters.ControlPointsTableAdapter cpAdapter = new ControlPointsDataSetTableAdapters.ControlPointsTableAdapter();
+                DataSets.ControlPointsDataSetTableAdapters.ControlPointsTableAdapter cpAdapter = new DataSets.ControlPointsDataSetTableAdapters.ControlPointsTableAdapter();
                 cpAdapter.Connection = conn;
                 conn.Open();
                 try
@@ -724,9 +724,9 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData(tableDD.Rows.Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                DayDefsEditDataSetTableAdapters.DayDefinitionsTableAdapter ddAdapter = new DayDefsEditDataSetTableAdapters.DayDefinitionsTableAdapter();
+                DataSets.DayDefsEditDataSetTableAdapters.DayDefinitionsTableAdapter ddAdapter = new DataSets.DayDefsEditDataSetTableAdapters.DayDefinitionsTableAdapter();
                 ddAdapter.Connection = conn;
-                DayDefsEditDataSetTableAdapters.DayDefPeriodsTableAdapter ddpAdapter = new DayDefsEditDataSetTableAdapters.DayDefPeriodsTableAdapter();
+                DataSets.DayDefsEditDataSetTableAdapters.DayDefPeriodsTableAdapter ddpAdapter = new DataSets.DayDefsEditDataSetTableAdapters.DayDefPeriodsTableAdapter();
                 ddpAdapter.Connection = conn;
                 AttendanceTypesEditDataSet.AttendanceTypesDataTable attTypeTable = Tables.GetAttendanceTypesDataTable(connectionString);
                 conn.Open();
@@ -908,7 +908,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((tableAttType.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                AttendanceTypesEditDataSetTableAdapters.AttendanceTypesTableAdapter atAdapter = new AttendanceTypesEditDataSetTableAdapters.AttendanceTypesTableAdapter();
+                DataSets.AttendanceTypesEditDataSetTableAdapters.AttendanceTypesTableAdapter atAdapter = new DataSets.AttendanceTypesEditDataSetTableAdapters.AttendanceTypesTableAdapter();
                 atAdapter.Connection = conn;
 
                 // There is no need to check begin events and other things (since references can't be none existed) - Need to get BeginEventsCode (as eventCode) and search for eventTableTypeID 
@@ -1047,7 +1047,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((tableMerge.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                EventTypesDataSetTableAdapters.EventTypesTableAdapter evAdapter = new EventTypesDataSetTableAdapters.EventTypesTableAdapter();
+                DataSets.EventTypesDataSetTableAdapters.EventTypesTableAdapter evAdapter = new DataSets.EventTypesDataSetTableAdapters.EventTypesTableAdapter();
                 evAdapter.Connection = conn;
                 conn.Open();
                 try
@@ -1143,7 +1143,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((tableEvents.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                EventsEditDataSetTableAdapters.EventsTableAdapter evAdapter = new EventsEditDataSetTableAdapters.EventsTableAdapter();
+                DataSets.EventsEditDataSetTableAdapters.EventsTableAdapter evAdapter = new DataSets.EventsEditDataSetTableAdapters.EventsTableAdapter();
                 evAdapter.Connection = conn;
                 
                 // ATTN! Not compatible with EmployeeTAID in previous versions
@@ -1329,7 +1329,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((tableOperators.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                OperatorsDataSetTableAdapters.OperatorsTableAdapter opAdapter = new OperatorsDataSetTableAdapters.OperatorsTableAdapter();
+                DataSets.OperatorsDataSetTableAdapters.OperatorsTableAdapter opAdapter = new DataSets.OperatorsDataSetTableAdapters.OperatorsTableAdapter();
                 opAdapter.Connection = conn;
                 conn.Open();
                 try
@@ -1434,7 +1434,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((tableLog.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                LogDataSetTableAdapters.LogTableAdapter logAdapter = new LogDataSetTableAdapters.LogTableAdapter();
+                DataSets.LogDataSetTableAdapters.LogTableAdapter logAdapter = new DataSets.LogDataSetTableAdapters.LogTableAdapter();
                 
                 logAdapter.Connection = conn;
 
@@ -1556,7 +1556,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
             {
                 ImportExportReportData reportData = new ImportExportReportData((dt.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
-                VacationLeaveTableAdapters.VacationLeaveTableAdapter vacLeaveAdapter = new VacationLeaveTableAdapters.VacationLeaveTableAdapter();
+                DataSets.VacationLeaveTableAdapters.VacationLeaveTableAdapter vacLeaveAdapter = new DataSets.VacationLeaveTableAdapters.VacationLeaveTableAdapter();
                 vacLeaveAdapter.Connection = conn;
 
                 conn.Open();
