@@ -6,7 +6,8 @@ CREATE TABLE DatabaseInfo ([Key] VARCHAR(50) PRIMARY KEY, Val VARCHAR(255));
 CREATE TABLE Operators (OperatorID INTEGER PRIMARY KEY AUTOINCREMENT, Login VARCHAR(50) NOT NULL UNIQUE,
   Password VARCHAR(50), Permissions TEXT, Predefined BIT NOT NULL DEFAULT 0);
 CREATE TABLE Log ([DateTime] DATETIME NOT NULL DEFAULT (datetime('now','localtime')), Type INT NOT NULL, Code INT NOT NULL,
-  OperatorID INT REFERENCES Operators(OperatorID) ON DELETE SET NULL, ReplacementStrings TEXT, Description TEXT);
+  OperatorID INT REFERENCES Operators(OperatorID), ReplacementStrings TEXT, Description TEXT);
+CREATE UNIQUE INDEX LogDateTime ON Log ([DateTime]);
 CREATE TABLE EmployeeGroups (EmployeeGroupID INTEGER PRIMARY KEY AUTOINCREMENT, Name VARCHAR(100) NOT NULL UNIQUE,
   Custom1 VARCHAR(255), Custom2 VARCHAR(255));
 CREATE TABLE EventTypes (EventTypeID INTEGER PRIMARY KEY AUTOINCREMENT, EventCode INT NOT NULL UNIQUE,
@@ -46,7 +47,7 @@ CREATE TABLE EmployeeAbsences (EmployeeID INT NOT NULL REFERENCES Employees(Empl
   Year INT NOT NULL, PRIMARY KEY (EmployeeID, AbsenceDate));
 CREATE TABLE EmployeeHolidays (EmployeeID INT NOT NULL REFERENCES Employees(EmployeeID) ON DELETE CASCADE, Year SMALLINT NOT NULL,
   AttendanceTypeID INT NOT NULL REFERENCES AttendanceTypes(AttendanceTypeID), NumDays SMALLINT NOT NULL DEFAULT 0,
-  PRIMARY KEY (EmployeeID, Year, AttendanceTypeID));
+  DaysCount SMALLINT NOT NULL DEFAULT 0, DaysLeft SMALLINT NOT NULL DEFAULT 0, PRIMARY KEY (EmployeeID, Year, AttendanceTypeID));
 CREATE TABLE Events (EventID INTEGER PRIMARY KEY AUTOINCREMENT, [DateTime] DATETIME NOT NULL,
   EmployeeID INT NOT NULL REFERENCES Employees(EmployeeID) ON DELETE CASCADE,
   ControlPointID INT NOT NULL REFERENCES ControlPoints(ControlPointID), EventTypeID INT NOT NULL REFERENCES EventTypes(EventTypeID),
