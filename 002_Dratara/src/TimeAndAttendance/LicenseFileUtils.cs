@@ -105,8 +105,8 @@ namespace Dratara.TimeAndAttendance
 
 
         /// <summary>
-        /// Exceptions in the listed top-level directories are not caught here. Their subdirectories
-        /// go through the overload above, which catches them.
+        /// An exception in a listed directory, such as access denied or the empty system folder
+        /// Mono gives on Linux, skips that directory, as the overload above does for subdirectories.
         /// </summary>
         public static List<string> DirectoriesWithPotentialLicenseFiles(List<string> targetDirectories, string searchedFname)
         {
@@ -115,22 +115,28 @@ namespace Dratara.TimeAndAttendance
             string result;
             foreach(string targetDirectory in targetDirectories)
             {
-                string[] dirs = Directory.GetFiles(targetDirectory, searchedFname);
-                foreach (string dir in dirs)
+                try
                 {
-                    // check activation file
-                    result = targetDirectory + Path.DirectorySeparatorChar + LicenseFileName;
-                    if (File.Exists(result))
+                    string[] dirs = Directory.GetFiles(targetDirectory, searchedFname);
+                    foreach (string dir in dirs)
                     {
-                        returnVal.Add(result);
+                        // check activation file
+                        result = targetDirectory + Path.DirectorySeparatorChar + LicenseFileName;
+                        if (File.Exists(result))
+                        {
+                            returnVal.Add(result);
+                        }
+                    }
+
+                    //recursive call of all subdirectories
+                    string[] subdirs = Directory.GetDirectories(targetDirectory);
+                    foreach (string subdir in subdirs)
+                    {
+                        returnVal.AddRange(DirectoriesWithPotentialLicenseFiles(subdir, searchedFname));
                     }
                 }
-
-                //recursive call of all subdirectories
-                string[] subdirs = Directory.GetDirectories(targetDirectory);
-                foreach (string subdir in subdirs)
+                catch
                 {
-                    returnVal.AddRange(DirectoriesWithPotentialLicenseFiles(subdir, searchedFname));
                 }
             }
 

@@ -1,0 +1,33 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using Dratara.TimeAndAttendance.Forms;
+
+namespace Dratara.TimeAndAttendance
+{
+	internal static partial class Program
+	{
+		/// <summary>
+		/// Applies the chosen language, checks the licence behind the splash window, then runs the
+		/// main window; args[0] may name a data file to open.
+		/// </summary>
+		[STAThread]
+		static void Main(string[] args)
+		{
+			Application.EnableVisualStyles();
+			string uiCultureName = Dratara.Properties.Settings.Default.UICultureName;
+			if (!string.IsNullOrEmpty(uiCultureName))
+				Thread.CurrentThread.CurrentUICulture = new CultureInfo(uiCultureName);
+
+			SplashForm.ShowSplash();
+			if (!CheckLicence(LicenseFile.LFCompleteFileName))
+			{
+				SplashForm.CloseSplash();
+				return;
+			}
+			ApplicationStarted = true;
+			Application.Run(new MainForm(args));
+		}
+	}
+}
