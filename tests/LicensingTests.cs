@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Dratara.Tests
 {
+    [Collection("Windows Forms")]
     public class LicensingTests
     {
         static string NewLicenceFile()
@@ -16,11 +17,27 @@ namespace Dratara.Tests
             return Path.Combine(dir, LicenseFile.LicenseFileName);
         }
 
+        /// <summary>The licence form and the "trial over" message box are modal: a timer on this thread closes them.</summary>
+        static bool CheckLicenceClosingDialogs(string file)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 200;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                        if (!form.InvokeRequired) { form.Close(); break; }
+                };
+                timer.Start();
+                return Program.CheckLicence(file);
+            }
+        }
+
         [Fact]
         public void FirstStartWritesTrialAndRunsAsEvaluation()
         {
             string file = NewLicenceFile();
-            Assert.True(Program.CheckLicence(file));
+            Assert.True(CheckLicenceClosingDialogs(file));
             Assert.True(Program.IsEvaluationVersion);
             Assert.True(LicensingDataTool.LoadLicensingData(file).ExpiredDate > DateTime.Today);
         }
@@ -33,18 +50,7 @@ namespace Dratara.Tests
             data.LastStartedDate = DateTime.Today.AddDays(-40);
             data.ExpiredDate = DateTime.Today.AddDays(-10);
             LicensingDataTool.SaveLicensingData(data, file);
-            // The "trial over" message box is modal: a timer on this thread closes it.
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 200;
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms)
-                        if (!form.InvokeRequired) { form.Close(); break; }
-                };
-                timer.Start();
-                Assert.False(Program.CheckLicence(file));
-            }
+            Assert.False(CheckLicenceClosingDialogs(file));
             Assert.Equal(DateTime.Today, LicensingDataTool.LoadLicensingData(file).LastStartedDate);
         }
 

@@ -190,17 +190,15 @@ namespace Dratara.Licensing
 			{
 				LicensingWorkstation lw = new LicensingWorkstation(this);
 				string bios_serial = BiosSerialNumber.GenerateKey(1);
-				// IPAddress.Parse runs before the try below, so an unreadable server address
-				// throws to the caller instead of showing the message box.
-				IPEndPoint licServerEP = new IPEndPoint(IPAddress.Parse(licensingData.LicServerIP), licensingData.LicServerTCPPort);
-				_licenseServerInfo = licServerEP.ToString();
+				_licenseServerInfo = licensingData.LicServerIP + ":" + licensingData.LicServerTCPPort;
 				try
 				{
+					IPEndPoint licServerEP = new IPEndPoint(IPAddress.Parse(licensingData.LicServerIP), licensingData.LicServerTCPPort);
 					return lw.CheckLicense(licServerEP, licensingData.ProductKey, bios_serial);
 				}
 				catch(Exception exc)
 				{
-					MessageBox.Show( string.Format( Misc.m488, licServerEP.ToString(), exc.Message),
+					MessageBox.Show( string.Format( Misc.m488, _licenseServerInfo, exc.Message),
 						Misc.m489,
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Error);
@@ -443,6 +441,7 @@ namespace Dratara.Licensing
 			_licenseOwner = licenseOwnerInfo;
 			_licenseFromServer = true;
 			_licesneWorkstationLimit = maxWorkstations;
+			Dratara.TimeAndAttendance.Program.MaxUsers = maxUsers;
 			MessageBox.Show( Misc.m500,
 				Misc.m501,
 				MessageBoxButtons.OK,
@@ -460,6 +459,7 @@ namespace Dratara.Licensing
 			_licenseOwner = licenseOwnerInfo;
 			_licenseFromServer = true;
 			_licesneWorkstationLimit = maxWorkstations;
+			Dratara.TimeAndAttendance.Program.MaxUsers = maxUsers;
 
 
 		}
