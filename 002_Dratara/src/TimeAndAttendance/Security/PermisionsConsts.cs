@@ -15,6 +15,9 @@ namespace Dratara.TimeAndAttendance.Security
         public const string View_Calendars_Browse = "View.Calendars.Browse";
         public const string View_ControlPoints_Browse = "View.ControlPoints.Browse";
         public const string View_PassEvents_Browse = "View.PassEvents.Browse";
+        public const string View_PassEvents_Add = "View.PassEvents.Add";
+        public const string View_PassEvents_Edit = "View.PassEvents.Edit";
+        public const string View_PassEvents_Delete = "View.PassEvents.Delete";
 
         public const string Reports_EmployeeGroups = "Reports.EmployeeGroups";
         public const string Reports_Employees = "Reports.Employees";
