@@ -349,24 +349,32 @@ namespace System.Data.OleDb
             string dest = OleDbConnection.GetProperty(destConnection, "Data Source");
             if (File.Exists(dest))
                 throw new OleDbException("Database already exists.", -1, null);
-            using (var src = new OleDbConnection(sourceConnection))
+            bool encrypt = string.Equals(OleDbConnection.GetProperty(destConnection, "Jet OLEDB:Encrypt Database"), "True", StringComparison.OrdinalIgnoreCase);
+            try
             {
-                src.Open();
-                using (var cmd = new SqliteCommand("VACUUM INTO ?", src.Inner))
+                using (var src = new OleDbConnection(sourceConnection))
                 {
-                    cmd.Parameters.Add(new SqliteParameter { Value = dest });
-                    cmd.ExecuteNonQuery();
+                    src.Open();
+                    using (var cmd = new SqliteCommand("VACUUM INTO ?", src.Inner))
+                    {
+                        cmd.Parameters.Add(new SqliteParameter { Value = dest });
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                using (var c = new SqliteConnection("Data Source=" + dest + ";Version=3;"))
+                {
+                    c.Open();
+                    using (var cmd = new SqliteCommand("DELETE FROM JetDatabasePassword; INSERT INTO JetDatabasePassword (Password) VALUES (?); PRAGMA user_version = " + (encrypt ? 1 : 0), c))
+                    {
+                        cmd.Parameters.Add(new SqliteParameter { Value = OleDbConnection.GetProperty(destConnection, "Jet OLEDB:Database Password") });
+                        cmd.ExecuteNonQuery();
+                    }
                 }
             }
-            bool encrypt = string.Equals(OleDbConnection.GetProperty(destConnection, "Jet OLEDB:Encrypt Database"), "True", StringComparison.OrdinalIgnoreCase);
-            using (var c = new SqliteConnection("Data Source=" + dest + ";Version=3;"))
+            catch (SqliteException x)
             {
-                c.Open();
-                using (var cmd = new SqliteCommand("DELETE FROM JetDatabasePassword; INSERT INTO JetDatabasePassword (Password) VALUES (?); PRAGMA user_version = " + (encrypt ? 1 : 0), c))
-                {
-                    cmd.Parameters.Add(new SqliteParameter { Value = OleDbConnection.GetProperty(destConnection, "Jet OLEDB:Database Password") });
-                    cmd.ExecuteNonQuery();
-                }
+                // The engine's failures reach the caller as OleDbException, as Jet's do.
+                throw OleDbException.From(x);
             }
         }
 

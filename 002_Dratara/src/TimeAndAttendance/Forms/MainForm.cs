@@ -2747,6 +2747,7 @@ namespace Dratara.TimeAndAttendance.Forms
 				{
 					AccessDatabaseTools.CompactAccessDB(Connection.GetConnectionString(DataFileName, DatabasePassword), DataFileName, FileEncrypted, c.NewPassword);
 					DatabasePassword = c.NewPassword;
+					Connection.ConnectionString = GetDatabaseConnectionString();
 					MessageBox.Show(string.Format("{0}\n\n{1}", Strings.Misc.m112, MainForm.DataFileName),
 						Strings.Misc.m113, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}

@@ -4216,6 +4216,12 @@ namespace Dratara.TimeAndAttendance.Strings {
             }
         }
         
+        internal static string PasswordsDoNotMatch {
+            get {
+                return ResourceManager.GetString("PasswordsDoNotMatch", resourceCulture);
+            }
+        }
+        
         internal static string ProcessingData {
             get {
                 return ResourceManager.GetString("ProcessingData", resourceCulture);
