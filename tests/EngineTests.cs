@@ -34,7 +34,7 @@ namespace Dratara.Tests
         }
 
         // One employee-week, 26.04-02.05.2021: D8 (8-16, entry from 7, exit until 20, break SN 12:00-12:15, overtime N1 after
-        // 8 h when the day has 8:30) Mon-Wed and Fri, night shift N8 (22-6) Thu, Sat 1 May the template's holiday SW, Sun a free
+        // 8 h when the day has 8:30) Mon-Wed and Fri, night shift N8 (22-6, unpaid break 23:45-0:15) Thu, Sat 1 May the template's holiday SW, Sun a free
         // day WD (8-16). Punches: Mon 8-16, Tue 8:20-15:30, Wed 8-18, Thu 22-6, Sun 8-16; Fri is leave (UW).
         static CalcAttendancesDataSet Week()
         {
@@ -55,6 +55,8 @@ namespace Dratara.Tests
                 string type = "SELECT AttendanceTypeID FROM AttendanceTypes WHERE Code = ?";
                 Q(c, period, d8, 0, Id(c, type, "SN"), T(12), T(12, 15));
                 Q(c, period, d8, 1, Id(c, type, "N1"), T(8), T(8, 30));
+                Q(c, "INSERT INTO AttendanceTypes (Code, Name) VALUES (?, ?)", "PP", "Przerwa posiłkowa");
+                Q(c, period, n8, 0, Id(c, type, "PP"), T(23, 45), T(0, 15));
                 int[] days = { d8, d8, d8, n8, d8, sw, wd };
                 for (int i = 0; i < 7; i++)
                     Q(c, "INSERT INTO CalendarDays (CalendarID, [Month], [Day], DayDefinitionID) VALUES (?, ?, ?, ?)",
@@ -99,7 +101,9 @@ namespace Dratara.Tests
         public void NightShiftHolidayAbsenceAndSunday()
         {
             var ds = Week();
-            Assert.Equal(H(8), Rows(ds, 3, 0).Single(r => !r.IsNightTimePeriodNull()).NightTimePeriod);
+            // Thu 22:00-23:45 and 0:15-6:00 at work, all of it at night.
+            Assert.Equal(new[] { H(1, 45), H(5, 45) }, Rows(ds, 3, 0).Concat(Rows(ds, 4, 0)).Where(r => !r.IsNightTimePeriodNull()).Select(r => r.NightTimePeriod));
+            Assert.Equal(H(7, 30), Rows(ds, 3, 512).Single().CalcTimePeriod);
             var leave = Rows(ds, 4, 2048).Single();
             Assert.Equal(new object[] { "Urlop wypoczynkowy", "urlop", H(8) }, new object[] { leave.AttendanceName, leave.Comment, leave.TimePeriod });
             Assert.Empty(Rows(ds, 5, 0));
@@ -110,13 +114,13 @@ namespace Dratara.Tests
         public void WeekTotalsAgreeWithHandCalculation()
         {
             var ds = Week();
-            // Norm: 5 working days (Mon-Fri, leave included) x 8:00. Worked: 8:00 + 7:10 + 10:00 + 8:00 + Sun 8:00 = 41:10.
-            Assert.Equal(new[] { H(40), H(41, 10), H(0, 20), H(0, 30), H(2), H(8), H(8), H(0, 45) },
+            // Norm: 4 x 8:00 (Mon-Wed, Fri leave included) + Thu 7:30. Worked: 8:00 + 7:10 + 10:00 + 7:30 + Sun 8:00 = 40:40.
+            Assert.Equal(new[] { H(39, 30), H(40, 40), H(0, 20), H(0, 30), H(2), H(7, 30), H(8), H(0, 45) },
                 new[] { ds.SumCalendarWorkTime, ds.SumCalcWorkTime, ds.SumDelay, ds.SumEarlierExits, ds.SumOvertime,
                     ds.SumNightTime, ds.SumSunAndHolidays, ds.SumOfBreakfastTime });
             Assert.Equal(1, ds.SumOfDaysToLeaveAllowance);
-            // Per type: Praca 7:45 + 6:55 + 7:45 + 8:00 + 8:00; SN 3 x 0:15; N1 Wed 16-18.
-            Assert.Equal(new[] { "N1 02:00:00 00:00:00", "PR 1.14:25:00 08:00:00", "SN 00:45:00 00:00:00" },
+            // Per type (calc, Sunday): Praca 7:45 + 6:55 + 7:45 + 7:30 + 8:00; SN 3 x 0:15; N1 Wed 16-18.
+            Assert.Equal(new[] { "N1 02:00:00 00:00:00", "PR 1.13:55:00 08:00:00", "SN 00:45:00 00:00:00" },
                 ds.SumResult.Cast<CalcAttendancesDataSet.SumResultRow>().Where(r => r.ToWorkTime)
                     .Select(r => r.AttendanceCode + " " + r.CalcSum + " " + r.SumSunAndHolidays).OrderBy(s => s));
         }

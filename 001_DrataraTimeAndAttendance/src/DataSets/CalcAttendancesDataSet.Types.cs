@@ -4,8 +4,9 @@ using System.Collections.Generic;
 namespace Dratara.TimeAndAttendance.DataSets
 {
     /// <summary>
-    /// Widok obliczeń. Raporty podają nazwy Day, DayPeriods, Sums i AttendancePeriodsOnly; są to te same
-    /// widoki, które obliczenia sprawdzają pod nazwami Days, DaysAttendanceSum, Disagreements i DaysDetails.
+    /// The view a calculation is made for. The reports pass Day, DayPeriods, Sums and AttendancePeriodsOnly; they are
+    /// the views the engine tests as Days, DaysAttendanceSum (per-type day sums), Disagreements (only days with
+    /// disagreements, the disagreement report) and DaysDetails.
     /// </summary>
     public enum CalcViewType
     {
@@ -21,7 +22,7 @@ namespace Dratara.TimeAndAttendance.DataSets
     }
 
     /// <summary>
-    /// Bity AttendancePeriods.Flags pod nazwami, które wypisuje eksport XML.
+    /// The bits of AttendancePeriods.Flags, named for the XML export.
     /// </summary>
     [Flags]
     public enum AttendanceRowFlags
@@ -48,7 +49,9 @@ namespace Dratara.TimeAndAttendance.DataSets
     }
 
     /// <summary>
-    /// Te same bity AttendancePeriods.Flags pod nazwami widoków dni i niezgodności.
+    /// The same bits as the day and disagreement views name them: missing entry or exit, absence, delay, earlier
+    /// exit, event outside the day definition, above-maximum warning; the day, per-type and absence sum rows; the
+    /// marker of punches outside any day definition.
     /// </summary>
     public enum AttendancePeriodsFlags
     {
@@ -68,7 +71,7 @@ namespace Dratara.TimeAndAttendance.DataSets
     public partial class CalcAttendancesDataSet
     {
         /// <summary>
-        /// Okno definicji dnia sięga tyle przed najwcześniejszym wejściem i po najpóźniejszym wyjściu.
+        /// How far a day definition's window reaches before the earliest entry and after the latest exit.
         /// </summary>
         internal static readonly TimeSpan BUFFER_DAY_DEF_TIME = new TimeSpan(8, 0, 0);
 
@@ -113,7 +116,7 @@ namespace Dratara.TimeAndAttendance.DataSets
             }
         }
 
-        /// <summary>Dzienny limit czasu jednego rodzaju obecności.</summary>
+        /// <summary>The daily maximum of one attendance type.</summary>
         internal class CalcMaxStruct
         {
             internal int attendanceTypeID;
@@ -123,7 +126,7 @@ namespace Dratara.TimeAndAttendance.DataSets
             internal bool trim;
         }
 
-        /// <summary>Nadgodziny zmienne do wstawienia w dniu.</summary>
+        /// <summary>A variable overtime to insert into a day.</summary>
         internal class OvertimeToInsert
         {
             internal TimeSpan _startTime;
@@ -139,7 +142,7 @@ namespace Dratara.TimeAndAttendance.DataSets
             internal TimeSpan _currentSumCalcTimePeriod;
         }
 
-        /// <summary>Kolejność nadgodzin według czasu pracy, po którym się zaczynają.</summary>
+        /// <summary>Orders overtimes by the work time after which they begin.</summary>
         internal class OvertimeToInsertComparer : IComparer<OvertimeToInsert>
         {
             public int Compare(OvertimeToInsert x, OvertimeToInsert y)

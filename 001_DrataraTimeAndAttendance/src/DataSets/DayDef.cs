@@ -552,10 +552,9 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 TimeSpan totalWorkTime = EndWorkDateTime - BeginWorkDateTime;
                 foreach(CalcAttendancesDataSet.DayDefinitionPeriodsRow periodRow in Breaks) {
                     if (periodRow.AttendanceTypesRow.ToWorkTime == false) {
-                        // Break length uses times of day only, so a break across midnight gives a
-                        // negative span and increases the total.
-                        totalWorkTime -=
-                            periodRow.EndPeriod.TimeOfDay - periodRow.BeginPeriod.TimeOfDay;
+                        // Break length uses times of day only; a break across midnight ends on the next day.
+                        TimeSpan breakTime = periodRow.EndPeriod.TimeOfDay - periodRow.BeginPeriod.TimeOfDay;
+                        totalWorkTime -= breakTime < TimeSpan.Zero ? breakTime + TimeSpan.FromDays(1) : breakTime;
                     }
                 }
                 return totalWorkTime;
