@@ -1,15 +1,21 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Dratara.TimeAndAttendance.Forms
 {
-    /// <summary>
-    /// About box. Bare: its constructors and members are in place; issue #14 completes it.
-    /// </summary>
-    public partial class AboutForm : Form
-    {
-        public AboutForm()
-        {
-            InitializeComponent();
-        }
-    }
+	/// <summary>
+	/// Help → about: product, version and copyright from the assembly's attributes.
+	/// </summary>
+	public partial class AboutForm : Form
+	{
+		public AboutForm()
+		{
+			InitializeComponent();
+			Assembly assembly = Assembly.GetExecutingAssembly();
+			productLabel.Text = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyProductAttribute))).Product;
+			versionLabel.Text = "Wersja " + assembly.GetName().Version.ToString();
+			copyrightLabel.Text = ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyCopyrightAttribute))).Copyright;
+		}
+	}
 }

@@ -36,5 +36,6 @@ namespace Dratara.TimeAndAttendance.Security
         public const string Tools_DataFile_EncodeDecode = "Tools.DataFile.EncodeDecode";
         public const string Tools_DataFile_CompactRepair = "Tools.DataFile.CompactRepair";
         public const string Tools_Options_Browse = "Tools.Options.Browse";
+        public const string Tools_Options_Edit = "Tools.Options.Edit";
     }
 }

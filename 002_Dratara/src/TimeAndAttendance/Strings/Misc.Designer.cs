@@ -4216,9 +4216,147 @@ namespace Dratara.TimeAndAttendance.Strings {
             }
         }
         
-        internal static string PasswordsDoNotMatch {
+        internal static string OptionAuthSMTP {
             get {
-                return ResourceManager.GetString("PasswordsDoNotMatch", resourceCulture);
+                return ResourceManager.GetString("OptionAuthSMTP", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAuthSMTPDescription {
+            get {
+                return ResourceManager.GetString("OptionAuthSMTPDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAutoImportRCPEvents {
+            get {
+                return ResourceManager.GetString("OptionAutoImportRCPEvents", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAutoImportRCPEventsDescription {
+            get {
+                return ResourceManager.GetString("OptionAutoImportRCPEventsDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAutoImportRCPEventsFileName {
+            get {
+                return ResourceManager.GetString("OptionAutoImportRCPEventsFileName", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAutoImportRCPEventsFileNameDescription {
+            get {
+                return ResourceManager.GetString("OptionAutoImportRCPEventsFileNameDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAutoImportRCPEventsOptions {
+            get {
+                return ResourceManager.GetString("OptionAutoImportRCPEventsOptions", resourceCulture);
+            }
+        }
+        
+        internal static string OptionAutoImportRCPEventsOptionsDescription {
+            get {
+                return ResourceManager.GetString("OptionAutoImportRCPEventsOptionsDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionEmailSMTP {
+            get {
+                return ResourceManager.GetString("OptionEmailSMTP", resourceCulture);
+            }
+        }
+        
+        internal static string OptionEmailSMTPDescription {
+            get {
+                return ResourceManager.GetString("OptionEmailSMTPDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionLoginSMTP {
+            get {
+                return ResourceManager.GetString("OptionLoginSMTP", resourceCulture);
+            }
+        }
+        
+        internal static string OptionLoginSMTPDescription {
+            get {
+                return ResourceManager.GetString("OptionLoginSMTPDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionPasswordSMTP {
+            get {
+                return ResourceManager.GetString("OptionPasswordSMTP", resourceCulture);
+            }
+        }
+        
+        internal static string OptionPasswordSMTPDescription {
+            get {
+                return ResourceManager.GetString("OptionPasswordSMTPDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionPortSMTP {
+            get {
+                return ResourceManager.GetString("OptionPortSMTP", resourceCulture);
+            }
+        }
+        
+        internal static string OptionPortSMTPDescription {
+            get {
+                return ResourceManager.GetString("OptionPortSMTPDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionReportsDirectory {
+            get {
+                return ResourceManager.GetString("OptionReportsDirectory", resourceCulture);
+            }
+        }
+        
+        internal static string OptionReportsDirectoryDescription {
+            get {
+                return ResourceManager.GetString("OptionReportsDirectoryDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionReportsFileFormat {
+            get {
+                return ResourceManager.GetString("OptionReportsFileFormat", resourceCulture);
+            }
+        }
+        
+        internal static string OptionReportsFileFormatDescription {
+            get {
+                return ResourceManager.GetString("OptionReportsFileFormatDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionSendReportsToEmployees {
+            get {
+                return ResourceManager.GetString("OptionSendReportsToEmployees", resourceCulture);
+            }
+        }
+        
+        internal static string OptionSendReportsToEmployeesDescription {
+            get {
+                return ResourceManager.GetString("OptionSendReportsToEmployeesDescription", resourceCulture);
+            }
+        }
+        
+        internal static string OptionServerSMTP {
+            get {
+                return ResourceManager.GetString("OptionServerSMTP", resourceCulture);
+            }
+        }
+        
+        internal static string OptionServerSMTPDescription {
+            get {
+                return ResourceManager.GetString("OptionServerSMTPDescription", resourceCulture);
             }
         }
         
@@ -4315,6 +4453,12 @@ namespace Dratara.TimeAndAttendance.Strings {
         internal static string ZIPCompatible {
             get {
                 return ResourceManager.GetString("ZIPCompatible", resourceCulture);
+            }
+        }
+        
+        internal static string PasswordsDoNotMatch {
+            get {
+                return ResourceManager.GetString("PasswordsDoNotMatch", resourceCulture);
             }
         }
     }
