@@ -100,7 +100,7 @@ namespace Dratara.TimeAndAttendance.Forms
             OperatorsDataSet.OperatorsRow row = table[0];
             _originalLogin = row.Login;
             textBox1.Text = row.Login;
-            textBox2.Text = row.Password;
+            textBox2.Text = row.IsPasswordNull() ? string.Empty : row.Password;
             if (row.Login.ToUpper() == "ADMIN")
             {
                 textBox1.ReadOnly = true;
