@@ -16,6 +16,7 @@ namespace Dratara.TimeAndAttendance.Forms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.headerControl1 = new Dratara.Windows.Forms.HeaderControl();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
@@ -112,6 +113,8 @@ namespace Dratara.TimeAndAttendance.Forms
             // dateTimeColumn
             // 
             this.dateTimeColumn.DataPropertyName = "DateTime";
+            dataGridViewCellStyle1.Format = "G";
+            this.dateTimeColumn.DefaultCellStyle = dataGridViewCellStyle1;
             this.dateTimeColumn.HeaderText = "Data i godzina";
             this.dateTimeColumn.Name = "dateTimeColumn";
             this.dateTimeColumn.ReadOnly = true;

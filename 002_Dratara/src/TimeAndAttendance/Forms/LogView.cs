@@ -22,6 +22,7 @@ namespace Dratara.TimeAndAttendance.Forms
         public LogView()
         {
             InitializeComponent();
+            logBindingSource.DataSource = CreateLogTable();
         }
 
         private void LogView_Load(object sender, EventArgs e)
@@ -38,7 +39,13 @@ namespace Dratara.TimeAndAttendance.Forms
             MainForm.SetWaitCursor(true);
             try
             {
-                logBindingSource.DataSource = GetLogTable(MainForm.GetDatabaseConnectionString());
+                // The rows are replaced inside one load, so the grid gets a single reset; Mono's grid
+                // shows no values for rows added one by one to a bound table.
+                DataTable log = (DataTable)logBindingSource.DataSource;
+                log.BeginLoadData();
+                log.Clear();
+                log.Merge(GetLogTable(MainForm.GetDatabaseConnectionString()));
+                log.EndLoadData();
             }
             catch (SystemException ex)
             {
@@ -131,11 +138,7 @@ namespace Dratara.TimeAndAttendance.Forms
             foreach (OperatorsDataSet.OperatorsRow row in operators)
                 logins[row.OperatorID] = row.Login;
 
-            DataTable table = new DataTable("Log");
-            table.Columns.Add("DateTime", typeof(DateTime));
-            table.Columns.Add("Type", typeof(string));
-            table.Columns.Add("Operator", typeof(string));
-            table.Columns.Add("Message", typeof(string));
+            DataTable table = CreateLogTable();
             // The adapter reads the oldest entry first.
             for (int i = log.Count - 1; i >= 0; i--)
             {
@@ -146,6 +149,16 @@ namespace Dratara.TimeAndAttendance.Forms
                 table.Rows.Add(row.DateTime, GetTypeText(row.Type), login,
                     GetMessage(row.Code, row.IsReplacementStringsNull() ? null : row.ReplacementStrings));
             }
+            return table;
+        }
+
+        private static DataTable CreateLogTable()
+        {
+            DataTable table = new DataTable("Log");
+            table.Columns.Add("DateTime", typeof(DateTime));
+            table.Columns.Add("Type", typeof(string));
+            table.Columns.Add("Operator", typeof(string));
+            table.Columns.Add("Message", typeof(string));
             return table;
         }
 
