@@ -41,10 +41,11 @@ namespace Dratara.TimeAndAttendance.Forms
             {
                 // The rows are replaced inside one load, so the grid gets a single reset; Mono's grid
                 // shows no values for rows added one by one to a bound table.
+                DataTable rows = GetLogTable(MainForm.GetDatabaseConnectionString());
                 DataTable log = (DataTable)logBindingSource.DataSource;
                 log.BeginLoadData();
                 log.Clear();
-                log.Merge(GetLogTable(MainForm.GetDatabaseConnectionString()));
+                log.Merge(rows);
                 log.EndLoadData();
             }
             catch (SystemException ex)
