@@ -30,6 +30,8 @@ namespace Dratara.TimeAndAttendance.Security
         public const string Tools_Operators_Edit = "Tools.Operators.Edit";
         public const string Tools_Operators_Delete = "Tools.Operators.Delete";
         public const string Tools_Log_Browse = "Tools.Log.Browse";
+        public const string Tools_Log_Clear = "Tools.Log.Clear";
+        public const string Tools_Log_SaveAsCsvFile = "Tools.Log.SaveAsCsvFile";
         public const string Tools_DataValidation = "Tools.DataValidation";
         public const string Tools_CheckBreakingWorkRules = "Tools.CheckBreakingWorkRules";
         public const string Tools_DataFile_SetPassword = "Tools.DataFile.SetPassword";
