@@ -1,28 +1,26 @@
+using System;
 using System.Windows.Forms;
 
 namespace Dratara.TimeAndAttendance.Forms
 {
-    /// <summary>
-    /// Notice of a newer program version. Bare: its constructors and members are in place; issue #14 completes it.
-    /// </summary>
-    public partial class UpdateAvailableForm : Form
-    {
-        private string _currentVersion;
-        private string _newVersion;
-        private string _downloadLink;
-        private string _releaseInfo;
+	/// <summary>
+	/// Help → check for updates, when the update host names a newer version: both versions,
+	/// the release information and the download link, which opens in the browser.
+	/// </summary>
+	public partial class UpdateAvailableForm : Form
+	{
+		public UpdateAvailableForm(string currentVersion, string newVersion, string downloadLink, string releaseInfo)
+		{
+			InitializeComponent();
+			currentVersionLabel.Text = "Używana wersja: " + currentVersion;
+			newVersionLabel.Text = "Nowa wersja: " + newVersion;
+			releaseInfoTextBox.Text = releaseInfo;
+			downloadLinkLabel.Text = downloadLink;
+		}
 
-        public UpdateAvailableForm()
-        {
-            InitializeComponent();
-        }
-
-        public UpdateAvailableForm(string currentVersion, string newVersion, string downloadLink, string releaseInfo) : this()
-        {
-            _currentVersion = currentVersion;
-            _newVersion = newVersion;
-            _downloadLink = downloadLink;
-            _releaseInfo = releaseInfo;
-        }
-    }
+		private void downloadLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			System.Diagnostics.Process.Start(downloadLinkLabel.Text);
+		}
+	}
 }

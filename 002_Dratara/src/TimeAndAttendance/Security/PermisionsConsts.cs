@@ -33,11 +33,14 @@ namespace Dratara.TimeAndAttendance.Security
         public const string Tools_Operators_Edit = "Tools.Operators.Edit";
         public const string Tools_Operators_Delete = "Tools.Operators.Delete";
         public const string Tools_Log_Browse = "Tools.Log.Browse";
+        public const string Tools_Log_Clear = "Tools.Log.Clear";
+        public const string Tools_Log_SaveAsCsvFile = "Tools.Log.SaveAsCsvFile";
         public const string Tools_DataValidation = "Tools.DataValidation";
         public const string Tools_CheckBreakingWorkRules = "Tools.CheckBreakingWorkRules";
         public const string Tools_DataFile_SetPassword = "Tools.DataFile.SetPassword";
         public const string Tools_DataFile_EncodeDecode = "Tools.DataFile.EncodeDecode";
         public const string Tools_DataFile_CompactRepair = "Tools.DataFile.CompactRepair";
         public const string Tools_Options_Browse = "Tools.Options.Browse";
+        public const string Tools_Options_Edit = "Tools.Options.Edit";
     }
 }
