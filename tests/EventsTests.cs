@@ -26,7 +26,7 @@ namespace Dratara.Tests
                     new OleDbCommand(sql, c).ExecuteNonQuery();
             }
             _emp = EventsEditDataSet.GetEmployeesDataTable()[0].EmployeeID;
-            _cp = EventsEditDataSet.GetControlPointsDataTable()[0].ControlPointID;
+            _cp = Tables.GetControlPointsDataTable(Connection.ConnectionString)[0].ControlPointID;
             _type = ((EventsEditDataSet.EventTypesRow)EventsEditDataSet.GetEventTypesDataTable().Select("EventCode = 981")[0]).EventTypeID;
         }
 

@@ -38,11 +38,6 @@ namespace Dratara.TimeAndAttendance.DataSets
             return Fill(new EventTypesDataTable(), "SELECT EventTypeID, EventCode, Name FROM EventTypes ORDER BY EventCode");
         }
 
-        public static ControlPointsDataTable GetControlPointsDataTable()
-        {
-            return Fill(new ControlPointsDataTable(), "SELECT ControlPointID, ControlPointTAID, Name FROM ControlPoints ORDER BY Name");
-        }
-
         private static T Fill<T>(T table, string sql) where T : System.Data.DataTable
         {
             using (OleDbConnection connection = new OleDbConnection(Connection.ConnectionString))

@@ -79,7 +79,7 @@ namespace Dratara.TimeAndAttendance.Forms
 
                 comboBox2.DisplayMember = "Name";
                 comboBox2.ValueMember = "ControlPointID";
-                comboBox2.DataSource = EventsEditDataSet.GetControlPointsDataTable();
+                comboBox2.DataSource = Tables.GetControlPointsDataTable(Data.Connection.ConnectionString);
 
                 EventsEditDataSet.EventTypesDataTable eventTypes = EventsEditDataSet.GetEventTypesDataTable();
                 comboBox3.DisplayMember = "Name";
