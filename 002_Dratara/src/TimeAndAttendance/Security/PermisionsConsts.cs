@@ -15,6 +15,9 @@ namespace Dratara.TimeAndAttendance.Security
         public const string View_Calendars_Browse = "View.Calendars.Browse";
         public const string View_ControlPoints_Browse = "View.ControlPoints.Browse";
         public const string View_PassEvents_Browse = "View.PassEvents.Browse";
+        public const string View_PassEvents_Add = "View.PassEvents.Add";
+        public const string View_PassEvents_Edit = "View.PassEvents.Edit";
+        public const string View_PassEvents_Delete = "View.PassEvents.Delete";
 
         public const string Reports_EmployeeGroups = "Reports.EmployeeGroups";
         public const string Reports_Employees = "Reports.Employees";
@@ -30,11 +33,14 @@ namespace Dratara.TimeAndAttendance.Security
         public const string Tools_Operators_Edit = "Tools.Operators.Edit";
         public const string Tools_Operators_Delete = "Tools.Operators.Delete";
         public const string Tools_Log_Browse = "Tools.Log.Browse";
+        public const string Tools_Log_Clear = "Tools.Log.Clear";
+        public const string Tools_Log_SaveAsCsvFile = "Tools.Log.SaveAsCsvFile";
         public const string Tools_DataValidation = "Tools.DataValidation";
         public const string Tools_CheckBreakingWorkRules = "Tools.CheckBreakingWorkRules";
         public const string Tools_DataFile_SetPassword = "Tools.DataFile.SetPassword";
         public const string Tools_DataFile_EncodeDecode = "Tools.DataFile.EncodeDecode";
         public const string Tools_DataFile_CompactRepair = "Tools.DataFile.CompactRepair";
         public const string Tools_Options_Browse = "Tools.Options.Browse";
+        public const string Tools_Options_Edit = "Tools.Options.Edit";
     }
 }
