@@ -1557,6 +1557,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
                 ImportExportReportData reportData = new ImportExportReportData((dt.Rows).Count);
                 OleDbConnection conn = new OleDbConnection(connectionString);
                 DataSets.VacationLeaveTableAdapters.VacationLeaveTableAdapter vacLeaveAdapter = new DataSets.VacationLeaveTableAdapters.VacationLeaveTableAdapter();
+                AttendanceTypesEditDataSet.AttendanceTypesDataTable tableLabelIDs = Tables.GetAttendanceTypesDataTable(connectionString);
                 vacLeaveAdapter.Connection = conn;
 
                 conn.Open();
@@ -1575,8 +1576,9 @@ namespace Dratara.TimeAndAttendance.ImportExport
                         }
 
                         int holidayLeaveID = (int)vacLeaveType["HolidayLeaveID"];
-                        int attTypeID = (int)vacLeaveType["AttendanceTypeID"];
-                        int leaveOnReqAttTypeID = (int)vacLeaveType["LeaveOnRequestAttTypeID"];
+                        // The file's attendance type IDs are mapped to this file's by Code.
+                        int attTypeID = GetAttendanceTypeID(ds, tableLabelIDs, vacLeaveType["AttendanceTypeID"]);
+                        int leaveOnReqAttTypeID = GetAttendanceTypeID(ds, tableLabelIDs, vacLeaveType["LeaveOnRequestAttTypeID"]);
 
                         try
                         {
@@ -1621,6 +1623,12 @@ namespace Dratara.TimeAndAttendance.ImportExport
             return reportText;
         }
 
+        private static int GetAttendanceTypeID(System.Data.DataSet ds, DataTable tableLabelIDs, object importAttTypeID)
+        {
+            string code = ds.Tables["AttendanceTypes"].Select(string.Format("AttendanceTypeID = {0}", importAttTypeID))[0]["Code"].ToString();
+            return (int)tableLabelIDs.Select(string.Format("Code = '{0}'", EscapeSpecialCharacters(code)))[0]["AttendanceTypeID"];
+        }
+
         public static string ImportAll(string xmlFileName, string connectionString, MergingDuplicatesOptions options, bool clearBeforeImporting, ProgressEvent progress)
         {
             System.Data.DataSet tmpDS = new System.Data.DataSet();
@@ -1639,6 +1647,10 @@ namespace Dratara.TimeAndAttendance.ImportExport
             string reportText = string.Empty;
             try
             {
+                // VacationLeave names attendance types, so it is emptied before they are.
+                cmd = new OleDbCommand("Delete from VacationLeave", conn);
+                cmd.ExecuteNonQuery();
+
                 if (clearBeforeImporting)
                 {
                     cmd = new OleDbCommand("Delete from AttendanceTypes", conn);
@@ -1650,9 +1662,6 @@ namespace Dratara.TimeAndAttendance.ImportExport
                     cmd = new OleDbCommand("Delete from DayDefinitions", conn);
                     cmd.ExecuteNonQuery();
                 }
-
-                cmd = new OleDbCommand("Delete from VacationLeave", conn);
-                cmd.ExecuteNonQuery();
 
 
                 reportText = reportText + ImportEmployeeGroups(tmpDS, connectionString, options, progress);
