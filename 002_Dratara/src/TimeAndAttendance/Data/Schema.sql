@@ -6,7 +6,7 @@ CREATE TABLE DatabaseInfo ([Key] VARCHAR(50) PRIMARY KEY, Val VARCHAR(255));
 CREATE TABLE Operators (OperatorID INTEGER PRIMARY KEY AUTOINCREMENT, Login VARCHAR(50) NOT NULL UNIQUE,
   Password VARCHAR(50), Permissions TEXT, Predefined BIT NOT NULL DEFAULT 0);
 CREATE TABLE Log ([DateTime] DATETIME NOT NULL DEFAULT (datetime('now','localtime')), Type INT NOT NULL, Code INT NOT NULL,
-  OperatorID INT REFERENCES Operators(OperatorID) ON DELETE SET NULL, ReplacementStrings TEXT, Description TEXT);
+  OperatorID INT REFERENCES Operators(OperatorID), ReplacementStrings TEXT, Description TEXT);
 CREATE UNIQUE INDEX LogDateTime ON Log ([DateTime]);
 CREATE TABLE EmployeeGroups (EmployeeGroupID INTEGER PRIMARY KEY AUTOINCREMENT, Name VARCHAR(100) NOT NULL UNIQUE,
   Custom1 VARCHAR(255), Custom2 VARCHAR(255));

@@ -7,7 +7,7 @@ namespace Dratara.TimeAndAttendance.Utility
 {
     /// <summary>
     /// Reads an INI-like text file: "[Section]" lines, then "Key=Value" lines. Lines without '=' are
-    /// skipped; keys are compared without regard to case.
+    /// skipped; keys are compared without regard to case; a value is kept as written.
     /// </summary>
     public class IniFileManipulation
     {
@@ -33,7 +33,7 @@ namespace Dratara.TimeAndAttendance.Utility
 
                 int i = line.IndexOf('=');
                 if (section != null && i > 0)
-                    section[line.Substring(0, i).Trim()] = line.Substring(i + 1);
+                    section[line.Substring(0, i).Trim()] = rawLine.Substring(rawLine.IndexOf('=') + 1);
             }
         }
 
