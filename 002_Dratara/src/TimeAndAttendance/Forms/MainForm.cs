@@ -1669,6 +1669,7 @@ namespace Dratara.TimeAndAttendance.Forms
 
 			if (_args != null && _args.Length > 0)
 			{
+				LoadRecentFiles(); // the opened file joins the saved list instead of replacing it
 				bool fileImportConfirmed = LoadData(_args[0]);
 				RefreshView();
 				if (fileImportConfirmed)
@@ -3335,7 +3336,7 @@ namespace Dratara.TimeAndAttendance.Forms
 			string fileNamePath = Path.GetDirectoryName(Application.ExecutablePath) + System.IO.Path.DirectorySeparatorChar + culture + Path.DirectorySeparatorChar + fileName;
 			if (!System.IO.File.Exists(fileNamePath))
 			{
-				string c = culture.Substring(0, culture.IndexOf('-'));
+				string c = culture.Split('-')[0];
 				if (c != string.Empty)
 				{
 					fileNamePath = Path.GetDirectoryName(Application.ExecutablePath) + System.IO.Path.DirectorySeparatorChar + c + Path.DirectorySeparatorChar + fileName;
