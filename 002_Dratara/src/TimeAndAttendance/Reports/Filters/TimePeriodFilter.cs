@@ -4,12 +4,12 @@ using System.Windows.Forms;
 namespace Dratara.TimeAndAttendance.Reports.Filters
 {
     /// <summary>
-    /// Period chooser (hosted in DialogHostForm). Bare: its constructors and members are in place; issue #12 completes it.
+    /// Period chooser (hosted in DialogHostForm): a first and a last day, set at first to the current
+    /// month of the year it is given. The period runs from the first day's midnight to the last day's
+    /// 23:59:59.
     /// </summary>
     public partial class TimePeriodFilter : UserControl
     {
-        private int _calcFromYear;
-
         public TimePeriodFilter()
         {
             InitializeComponent();
@@ -17,17 +17,19 @@ namespace Dratara.TimeAndAttendance.Reports.Filters
 
         public TimePeriodFilter(int calcFromYear) : this()
         {
-            _calcFromYear = calcFromYear;
+            DateTime from = new DateTime(calcFromYear, DateTime.Today.Month, 1);
+            dateTimePicker1.Value = from;
+            dateTimePicker2.Value = from.AddMonths(1).AddDays(-1);
         }
 
         public DateTime FromTime
         {
-            get { return DateTime.MinValue; }
+            get { return dateTimePicker1.Value.Date; }
         }
 
         public DateTime ToTime
         {
-            get { return DateTime.MinValue; }
+            get { return dateTimePicker2.Value.Date.AddDays(1).AddSeconds(-1); }
         }
     }
 }
