@@ -32,9 +32,6 @@ namespace Dratara.TimeAndAttendance.Forms
         {
             _checkingType = checkingType;
             headerControl1.HeaderText = checkingType == DataValidationCheckingType.DataValidation ? Misc.m529 : Misc.m530;
-            headerControl1.HeaderImage = checkingType == DataValidationCheckingType.DataValidation
-                ? global::Dratara.TimeAndAttendance.Properties.Resources.Control_ErrorProvider
-                : global::Dratara.TimeAndAttendance.Properties.Resources.WarningHS;
             FillDataSet();
         }
 
