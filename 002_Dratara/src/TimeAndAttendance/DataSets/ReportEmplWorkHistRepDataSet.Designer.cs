@@ -46,24 +46,6 @@ namespace Dratara.TimeAndAttendance.DataSets {
         
         private global::System.Data.DataRelation relationAttendanceSums_ListOfAttendance;
         
-        public WorkHistoryDataTable WorkHistory {
-            get {
-                return this.tableWorkHistory;
-            }
-        }
-        
-        public AttendanceSumsDataTable AttendanceSums {
-            get {
-                return this.tableAttendanceSums;
-            }
-        }
-        
-        public ListOfAttendanceDataTable ListOfAttendance {
-            get {
-                return this.tableListOfAttendance;
-            }
-        }
-        
         public bool FillDataSet(
                     global::Dratara.TimeAndAttendance.Reports.RCPMasterReportType reportType, 
                     global::Dratara.TimeAndAttendance.Reports.EmployeesReportFilter reportFilter,
