@@ -36,7 +36,7 @@ namespace Dratara.Tests
         // One employee-week, 26.04-02.05.2021: D8 (8-16, entry from 7, exit until 20, break SN 12:00-12:15, overtime N1 after
         // 8 h when the day has 8:30) Mon-Wed and Fri, night shift N8 (22-6, unpaid break 23:45-0:15) Thu, Sat 1 May the template's holiday SW, Sun a free
         // day WD (8-16). Punches: Mon 8-16, Tue 8:20-15:30, Wed 8-18, Thu 22-6, Sun 8-16; Fri is leave (UW).
-        static CalcAttendancesDataSet Week()
+        internal static CalcAttendancesDataSet Week()
         {
             Connection.ConnectionString = Connection.GetConnectionString(TestFiles.Template(), "dratara");
             using (var c = new OleDbConnection(Connection.ConnectionString))

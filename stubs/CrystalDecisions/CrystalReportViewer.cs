@@ -2,9 +2,7 @@
 // The .rpt layouts are not rebuilt: the viewer lists the report's parameter values (title, captions,
 // period; subreport ones under the subreport's name) and shows the rows of its data source in a grid,
 // one tab per table.
-using System.Collections.Generic;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 
@@ -48,33 +46,9 @@ namespace CrystalDecisions.Windows.Forms
             if (report == null)
                 return;
 
-            StringBuilder text = new StringBuilder();
-            foreach (string reportName in ReportNames(report))
-            {
-                if (reportName.Length > 0)
-                    text.AppendLine().AppendLine("[" + reportName + "]");
-                foreach (ParameterFieldDefinition field in report.DataDefinition.ParameterFields)
-                    if (field.ReportName == reportName)
-                        text.AppendLine(field.Name + ": " + field.Value);
-            }
-            _parameters.Text = text.ToString();
-
-            DataSet dataSet = report.DataSource as DataSet;
-            if (dataSet != null)
-                foreach (DataTable table in dataSet.Tables)
-                    AddTable(table);
-            else if (report.DataSource is DataTable)
-                AddTable((DataTable)report.DataSource);
-        }
-
-        private static List<string> ReportNames(ReportDocument report)
-        {
-            List<string> names = new List<string>();
-            names.Add("");
-            foreach (ParameterFieldDefinition field in report.DataDefinition.ParameterFields)
-                if (!names.Contains(field.ReportName))
-                    names.Add(field.ReportName);
-            return names;
+            _parameters.Text = report.ParametersText();
+            foreach (DataTable table in report.DataTables)
+                AddTable(table);
         }
 
         private void AddTable(DataTable table)

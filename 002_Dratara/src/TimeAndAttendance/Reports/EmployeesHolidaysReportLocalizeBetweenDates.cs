@@ -17,6 +17,7 @@ namespace Dratara.TimeAndAttendance.Reports {
       rep.SetParameterValue("NoText", Strings.Misc.m379);
       rep.SetParameterValue("SequenceNumberText", Strings.Misc.m612);
       rep.SetParameterValue("TAIDText", Strings.Misc.m613);
+      rep.SetParameterValue("EmployeeTAIDText", Strings.Misc.m163);
       rep.SetParameterValue("FirstAndLastNameText", Strings.Misc.m614);
       rep.SetParameterValue("VacationPlusOnReqLeftFromPrevYearsText", Strings.Misc.m615);
       rep.SetParameterValue("VacationPlusOnReqEntitlText", Strings.Misc.m616);

@@ -27,8 +27,8 @@ namespace Dratara.TimeAndAttendance.Reports
             rep.SetParameterValue("CalendarYearText", Misc.m430);
             rep.SetParameterValue("Custom1Text", Misc.m366);
 			rep.SetParameterValue("Custom2Text", Misc.m367);
-            rep.SetParameterValue("Custom3Text", Misc.m368);
-            rep.SetParameterValue("Custom4Text", Misc.m369);
+            rep.SetParameterValue("Custom3Text", Misc.m647);
+            rep.SetParameterValue("Custom4Text", Misc.m648);
             rep.SetParameterValue("EmploymentDateText", Misc.m431);
             rep.SetParameterValue("DismissedDateText", Misc.m432);
             rep.SetParameterValue("WorkCalendarText", Misc.m433);

@@ -1,34 +1,73 @@
+using System.Windows.Forms;
+using Dratara.TimeAndAttendance.Data;
+using Dratara.TimeAndAttendance.DataSets;
+
 namespace Dratara.TimeAndAttendance.Reports
 {
     /// <summary>
-    /// Checks made before a report opens: true when there is something to report. Bare: every check passes;
-    /// issue #11 completes it.
+    /// Checks made before a report opens: true when there is something to report; else the user is told so.
     /// </summary>
     public static class Validations
     {
         public static bool ValidateEmployeeGroupsCount()
         {
-            return true;
+            using (EmplGroupsDataSet ds = new EmplGroupsDataSet())
+            {
+                ds.FillDataSet();
+                return Validate(ds.EmployeeGroups.Count);
+            }
         }
 
+        /// <summary>
+        /// The employees of the group objectFilterID, or of all groups with -1.
+        /// </summary>
         public static bool ValidateEmployesCount(int objectFilterID)
         {
-            return true;
+            using (EmplViewDataSet ds = new EmplViewDataSet())
+            {
+                if (objectFilterID == -1)
+                    ds.FillViewDataSet();
+                else
+                    ds.FillViewDataSet(objectFilterID);
+                return Validate(ds.Employees.Count);
+            }
         }
 
         public static bool ValidateCalendarsCount()
         {
-            return true;
+            using (CalendarsDataSet ds = new CalendarsDataSet())
+            {
+                CalendarsDataSet.GetCalendarsTableAdapter().Fill(ds.Calendars);
+                return Validate(ds.Calendars.Count);
+            }
         }
 
         public static bool ValidateControlPointsCount()
         {
-            return true;
+            using (ControlPointsDataSet ds = new ControlPointsDataSet())
+            {
+                ds.FillDataSet(-1);
+                return Validate(ds.ControlPoints.Count);
+            }
         }
 
         public static bool ValidateEventsCount()
         {
-            return true;
+            return Validate(GetEventsTableAdapter().GetEventsCount().Value);
+        }
+
+        internal static DataSets.EventsViewDataSetTableAdapters.EventsTableAdapter GetEventsTableAdapter()
+        {
+            DataSets.EventsViewDataSetTableAdapters.EventsTableAdapter adapter = new DataSets.EventsViewDataSetTableAdapters.EventsTableAdapter();
+            adapter.Connection.ConnectionString = Connection.ConnectionString;
+            return adapter;
+        }
+
+        private static bool Validate(int count)
+        {
+            if (count == 0)
+                MessageBox.Show(Strings.Misc.m358, Strings.Misc.m537, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return count > 0;
         }
     }
 }

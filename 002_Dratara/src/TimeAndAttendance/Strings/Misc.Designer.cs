@@ -3694,6 +3694,18 @@ namespace Dratara.TimeAndAttendance.Strings {
             }
         }
         
+        internal static string m647 {
+            get {
+                return ResourceManager.GetString("m647", resourceCulture);
+            }
+        }
+        
+        internal static string m648 {
+            get {
+                return ResourceManager.GetString("m648", resourceCulture);
+            }
+        }
+        
         internal static string m65 {
             get {
                 return ResourceManager.GetString("m65", resourceCulture);
