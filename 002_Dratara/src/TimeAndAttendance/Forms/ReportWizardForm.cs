@@ -94,6 +94,7 @@ namespace Dratara.TimeAndAttendance.Forms
             ReportEmplWorkHistRepDataSet ds = new ReportEmplWorkHistRepDataSet();
             messagesListBox.Items.Clear();
             _flagBreak = false;
+            bool shown = false;
             SetRunning(true);
             try
             {
@@ -121,8 +122,7 @@ namespace Dratara.TimeAndAttendance.Forms
                 TabbedDocsItem document = MainForm.DocumentsContainer.ShowDocument(typeof(CrystalReportViewer), title);
                 ((CrystalReportViewer)document.Controls[0]).ReportSource = CreateReport(reportType, ds, from, to, title);
                 SaveAndSend(reportType, ds, from, to, title);
-                if (messagesListBox.Items.Count == 0)
-                    Close();
+                shown = true;
             }
             catch (UserBreakException)
             {
@@ -136,6 +136,9 @@ namespace Dratara.TimeAndAttendance.Forms
             {
                 SetRunning(false);
             }
+            // The report is in the main window; the wizard stays open only to show what was skipped.
+            if (shown && messagesListBox.Items.Count == 0)
+                Close();
         }
 
         private void breakButton_Click(object sender, EventArgs e)
@@ -148,7 +151,7 @@ namespace Dratara.TimeAndAttendance.Forms
         /// </summary>
         private void ReportWizardForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _flagBreak = true;
+            _flagBreak = _running;
             e.Cancel = _running;
         }
 
