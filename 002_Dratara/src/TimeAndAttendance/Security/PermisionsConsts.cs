@@ -11,9 +11,15 @@ namespace Dratara.TimeAndAttendance.Security
         public const string File_ImportExport_ExportData = "File.ImportExport.ExportData";
 
         public const string View_EmployeeGroups_Browse = "View.EmployeeGroups.Browse";
+        public const string View_EmployeeGroups_Add = "View.EmployeeGroups.Add";
+        public const string View_EmployeeGroups_Edit = "View.EmployeeGroups.Edit";
+        public const string View_EmployeeGroups_Delete = "View.EmployeeGroups.Delete";
         public const string View_Employees_Browse = "View.Employees.Browse";
         public const string View_Calendars_Browse = "View.Calendars.Browse";
         public const string View_ControlPoints_Browse = "View.ControlPoints.Browse";
+        public const string View_ControlPoints_Add = "View.ControlPoints.Add";
+        public const string View_ControlPoints_Edit = "View.ControlPoints.Edit";
+        public const string View_ControlPoints_Delete = "View.ControlPoints.Delete";
         public const string View_PassEvents_Browse = "View.PassEvents.Browse";
 
         public const string Reports_EmployeeGroups = "Reports.EmployeeGroups";
@@ -23,7 +29,13 @@ namespace Dratara.TimeAndAttendance.Security
         public const string Reports_PassEvents = "Reports.PassEvents";
 
         public const string Tools_PassTypes_Browse = "Tools.PassTypes.Browse";
+        public const string Tools_PassTypes_Add = "Tools.PassTypes.Add";
+        public const string Tools_PassTypes_Edit = "Tools.PassTypes.Edit";
+        public const string Tools_PassTypes_Delete = "Tools.PassTypes.Delete";
         public const string Tools_AttendanceTypes_Browse = "Tools.AttendanceTypes.Browse";
+        public const string Tools_AttendanceTypes_Add = "Tools.AttendanceTypes.Add";
+        public const string Tools_AttendanceTypes_Edit = "Tools.AttendanceTypes.Edit";
+        public const string Tools_AttendanceTypes_Delete = "Tools.AttendanceTypes.Delete";
         public const string Tools_DayDefTypes_Browse = "Tools.DayDefTypes.Browse";
         public const string Tools_Operators_Browse = "Tools.Operators.Browse";
         public const string Tools_Operators_Add = "Tools.Operators.Add";
