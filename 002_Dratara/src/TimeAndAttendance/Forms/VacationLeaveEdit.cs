@@ -182,6 +182,31 @@ namespace Dratara.TimeAndAttendance.Forms
 
                 return;
             }
+
+            if (form != null)
+            {
+                _parentForm = form as DialogHostForm;
+                form.FormClosing += new FormClosingEventHandler(VacationLeaveEdit_FormClosing);
+            }
+        }
+
+        /// <summary>
+        /// Saves the choice when the host closes with OK; a failed save keeps it open with the error.
+        /// </summary>
+        private void VacationLeaveEdit_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (((Form)sender).DialogResult != DialogResult.OK)
+                return;
+            try
+            {
+                vacationLeaveDataSet1.UpdateEditDataSet();
+            }
+            catch (DatabaseErrorException ex)
+            {
+                _rowError = ex.Message;
+                _parentForm.SetError(_rowError);
+                e.Cancel = true;
+            }
         }
 
         private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
