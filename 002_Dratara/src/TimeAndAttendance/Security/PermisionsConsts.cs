@@ -21,6 +21,9 @@ namespace Dratara.TimeAndAttendance.Security
         public const string View_ControlPoints_Edit = "View.ControlPoints.Edit";
         public const string View_ControlPoints_Delete = "View.ControlPoints.Delete";
         public const string View_PassEvents_Browse = "View.PassEvents.Browse";
+        public const string View_PassEvents_Add = "View.PassEvents.Add";
+        public const string View_PassEvents_Edit = "View.PassEvents.Edit";
+        public const string View_PassEvents_Delete = "View.PassEvents.Delete";
 
         public const string Reports_EmployeeGroups = "Reports.EmployeeGroups";
         public const string Reports_Employees = "Reports.Employees";
