@@ -34,7 +34,7 @@ namespace Dratara.TimeAndAttendance.Forms
         internal EventsViewDataSet FillDataSet()
         {
             EventsViewDataSet ds = new EventsViewDataSet();
-            Validations.GetEventsTableAdapter().Fill(ds.Events, _fromDateTime, _toDateTime);
+            EventsViewDataSet.GetEventsTableAdapter().Fill(ds.Events, _fromDateTime, _toDateTime);
             return ds;
         }
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Dratara.TimeAndAttendance.Data;
 using Dratara.TimeAndAttendance.DataSets;
 
 namespace Dratara.TimeAndAttendance.Reports
@@ -53,14 +52,7 @@ namespace Dratara.TimeAndAttendance.Reports
 
         public static bool ValidateEventsCount()
         {
-            return Validate(GetEventsTableAdapter().GetEventsCount().Value);
-        }
-
-        internal static DataSets.EventsViewDataSetTableAdapters.EventsTableAdapter GetEventsTableAdapter()
-        {
-            DataSets.EventsViewDataSetTableAdapters.EventsTableAdapter adapter = new DataSets.EventsViewDataSetTableAdapters.EventsTableAdapter();
-            adapter.Connection.ConnectionString = Connection.ConnectionString;
-            return adapter;
+            return Validate(EventsViewDataSet.GetEventsTableAdapter().GetEventsCount().Value);
         }
 
         private static bool Validate(int count)
