@@ -4317,5 +4317,71 @@ namespace Dratara.TimeAndAttendance.Strings {
                 return ResourceManager.GetString("ZIPCompatible", resourceCulture);
             }
         }
+        
+        internal static string CalendarDeleteCaption {
+            get {
+                return ResourceManager.GetString("CalendarDeleteCaption", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarDeleteQuestion {
+            get {
+                return ResourceManager.GetString("CalendarDeleteQuestion", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarExists {
+            get {
+                return ResourceManager.GetString("CalendarExists", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarNameRequired {
+            get {
+                return ResourceManager.GetString("CalendarNameRequired", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefCodeExists {
+            get {
+                return ResourceManager.GetString("DayDefCodeExists", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefCodeRequired {
+            get {
+                return ResourceManager.GetString("DayDefCodeRequired", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefDeleteCaption {
+            get {
+                return ResourceManager.GetString("DayDefDeleteCaption", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefDeleteQuestion {
+            get {
+                return ResourceManager.GetString("DayDefDeleteQuestion", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefHoursRequired {
+            get {
+                return ResourceManager.GetString("DayDefHoursRequired", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefPeriodIncomplete {
+            get {
+                return ResourceManager.GetString("DayDefPeriodIncomplete", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefTrimWithOvertime {
+            get {
+                return ResourceManager.GetString("DayDefTrimWithOvertime", resourceCulture);
+            }
+        }
     }
 }
