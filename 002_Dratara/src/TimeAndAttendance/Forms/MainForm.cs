@@ -3335,7 +3335,7 @@ namespace Dratara.TimeAndAttendance.Forms
 			string fileNamePath = Path.GetDirectoryName(Application.ExecutablePath) + System.IO.Path.DirectorySeparatorChar + culture + Path.DirectorySeparatorChar + fileName;
 			if (!System.IO.File.Exists(fileNamePath))
 			{
-				string c = culture.Substring(0, culture.IndexOf('-'));
+				string c = culture.Split('-')[0];
 				if (c != string.Empty)
 				{
 					fileNamePath = Path.GetDirectoryName(Application.ExecutablePath) + System.IO.Path.DirectorySeparatorChar + c + Path.DirectorySeparatorChar + fileName;
