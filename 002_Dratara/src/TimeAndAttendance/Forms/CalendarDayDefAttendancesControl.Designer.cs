@@ -123,7 +123,7 @@ namespace Dratara.TimeAndAttendance.Forms
             this.listBoxDayDefs.ItemHeight = 18;
             this.listBoxDayDefs.Location = new System.Drawing.Point(0, 20);
             this.listBoxDayDefs.Name = "listBoxDayDefs";
-            this.listBoxDayDefs.Size = new System.Drawing.Size(230, 321);
+            this.listBoxDayDefs.Size = new System.Drawing.Size(230, 305);
             this.listBoxDayDefs.TabIndex = 1;
             this.listBoxDayDefs.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.listBox_DrawItem);
             this.listBoxDayDefs.SelectedIndexChanged += new System.EventHandler(this.listBox_SelectedIndexChanged);
@@ -134,9 +134,9 @@ namespace Dratara.TimeAndAttendance.Forms
             this.panelDaysDefButtons.Controls.Add(this.buttonDayDefRemove);
             this.panelDaysDefButtons.Controls.Add(this.groupBoxRules);
             this.panelDaysDefButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelDaysDefButtons.Location = new System.Drawing.Point(0, 341);
+            this.panelDaysDefButtons.Location = new System.Drawing.Point(0, 325);
             this.panelDaysDefButtons.Name = "panelDaysDefButtons";
-            this.panelDaysDefButtons.Size = new System.Drawing.Size(230, 194);
+            this.panelDaysDefButtons.Size = new System.Drawing.Size(230, 210);
             this.panelDaysDefButtons.TabIndex = 2;
             // 
             // buttonDayDefAssign
@@ -173,7 +173,7 @@ namespace Dratara.TimeAndAttendance.Forms
             this.groupBoxRules.Controls.Add(this.buttonApplyRules);
             this.groupBoxRules.Location = new System.Drawing.Point(6, 60);
             this.groupBoxRules.Name = "groupBoxRules";
-            this.groupBoxRules.Size = new System.Drawing.Size(218, 128);
+            this.groupBoxRules.Size = new System.Drawing.Size(218, 144);
             this.groupBoxRules.TabIndex = 2;
             this.groupBoxRules.TabStop = false;
             this.groupBoxRules.Text = "Przypisz do dni";
@@ -215,67 +215,67 @@ namespace Dratara.TimeAndAttendance.Forms
             this.checkBoxMonday.Checked = true;
             this.checkBoxMonday.Location = new System.Drawing.Point(4, 68);
             this.checkBoxMonday.Name = "checkBoxMonday";
-            this.checkBoxMonday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxMonday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxMonday.TabIndex = 4;
             this.checkBoxMonday.Text = "Pn";
             // 
             // checkBoxTuesday
             // 
             this.checkBoxTuesday.Checked = true;
-            this.checkBoxTuesday.Location = new System.Drawing.Point(33, 68);
+            this.checkBoxTuesday.Location = new System.Drawing.Point(56, 68);
             this.checkBoxTuesday.Name = "checkBoxTuesday";
-            this.checkBoxTuesday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxTuesday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxTuesday.TabIndex = 5;
             this.checkBoxTuesday.Text = "Wt";
             // 
             // checkBoxWednesday
             // 
             this.checkBoxWednesday.Checked = true;
-            this.checkBoxWednesday.Location = new System.Drawing.Point(62, 68);
+            this.checkBoxWednesday.Location = new System.Drawing.Point(108, 68);
             this.checkBoxWednesday.Name = "checkBoxWednesday";
-            this.checkBoxWednesday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxWednesday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxWednesday.TabIndex = 6;
             this.checkBoxWednesday.Text = "Śr";
             // 
             // checkBoxThursday
             // 
             this.checkBoxThursday.Checked = true;
-            this.checkBoxThursday.Location = new System.Drawing.Point(91, 68);
+            this.checkBoxThursday.Location = new System.Drawing.Point(160, 68);
             this.checkBoxThursday.Name = "checkBoxThursday";
-            this.checkBoxThursday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxThursday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxThursday.TabIndex = 7;
             this.checkBoxThursday.Text = "Cz";
             // 
             // checkBoxFriday
             // 
             this.checkBoxFriday.Checked = true;
-            this.checkBoxFriday.Location = new System.Drawing.Point(120, 68);
+            this.checkBoxFriday.Location = new System.Drawing.Point(4, 90);
             this.checkBoxFriday.Name = "checkBoxFriday";
-            this.checkBoxFriday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxFriday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxFriday.TabIndex = 8;
             this.checkBoxFriday.Text = "Pt";
             // 
             // checkBoxSaturday
             // 
             this.checkBoxSaturday.Checked = false;
-            this.checkBoxSaturday.Location = new System.Drawing.Point(149, 68);
+            this.checkBoxSaturday.Location = new System.Drawing.Point(56, 90);
             this.checkBoxSaturday.Name = "checkBoxSaturday";
-            this.checkBoxSaturday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxSaturday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxSaturday.TabIndex = 9;
             this.checkBoxSaturday.Text = "So";
             // 
             // checkBoxSunday
             // 
             this.checkBoxSunday.Checked = false;
-            this.checkBoxSunday.Location = new System.Drawing.Point(178, 68);
+            this.checkBoxSunday.Location = new System.Drawing.Point(108, 90);
             this.checkBoxSunday.Name = "checkBoxSunday";
-            this.checkBoxSunday.Size = new System.Drawing.Size(29, 20);
+            this.checkBoxSunday.Size = new System.Drawing.Size(50, 20);
             this.checkBoxSunday.TabIndex = 10;
             this.checkBoxSunday.Text = "Nd";
             // 
             // buttonApplyRules
             // 
-            this.buttonApplyRules.Location = new System.Drawing.Point(4, 96);
+            this.buttonApplyRules.Location = new System.Drawing.Point(4, 114);
             this.buttonApplyRules.Name = "buttonApplyRules";
             this.buttonApplyRules.Size = new System.Drawing.Size(110, 23);
             this.buttonApplyRules.TabIndex = 11;

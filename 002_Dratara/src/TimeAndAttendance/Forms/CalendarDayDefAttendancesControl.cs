@@ -200,7 +200,7 @@ namespace Dratara.TimeAndAttendance.Forms
             if (fillDayDefinitions)
             {
                 DayDefsEditDataSet dayDefs = new DayDefsEditDataSet();
-                dayDefs.FillDataSet();
+                DayDefsEditDataSet.GetDayDefinitionsTableAdapter().Fill(dayDefs.DayDefinitions);
                 listBoxDayDefs.Items.Clear();
                 _dayDefColors.Clear();
                 foreach (DayDefsEditDataSet.DayDefinitionsRow row in dayDefs.DayDefinitions.Rows)

@@ -13,6 +13,9 @@ namespace Dratara.TimeAndAttendance.Security
         public const string View_EmployeeGroups_Browse = "View.EmployeeGroups.Browse";
         public const string View_Employees_Browse = "View.Employees.Browse";
         public const string View_Calendars_Browse = "View.Calendars.Browse";
+        public const string View_Calendars_Add = "View.Calendars.Add";
+        public const string View_Calendars_Edit = "View.Calendars.Edit";
+        public const string View_Calendars_Delete = "View.Calendars.Delete";
         public const string View_ControlPoints_Browse = "View.ControlPoints.Browse";
         public const string View_PassEvents_Browse = "View.PassEvents.Browse";
 
@@ -25,6 +28,9 @@ namespace Dratara.TimeAndAttendance.Security
         public const string Tools_PassTypes_Browse = "Tools.PassTypes.Browse";
         public const string Tools_AttendanceTypes_Browse = "Tools.AttendanceTypes.Browse";
         public const string Tools_DayDefTypes_Browse = "Tools.DayDefTypes.Browse";
+        public const string Tools_DayDefTypes_Add = "Tools.DayDefTypes.Add";
+        public const string Tools_DayDefTypes_Edit = "Tools.DayDefTypes.Edit";
+        public const string Tools_DayDefTypes_Delete = "Tools.DayDefTypes.Delete";
         public const string Tools_Operators_Browse = "Tools.Operators.Browse";
         public const string Tools_Operators_Add = "Tools.Operators.Add";
         public const string Tools_Operators_Edit = "Tools.Operators.Edit";
