@@ -57,6 +57,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
             private global::System.Data.DataColumn columnDismissedDate;
 
+            private global::System.Data.DataColumn columnCalendarName;
+
             public EmployeesDataTable() {
                 this.TableName = "Employees";
                 this.BeginInit();
@@ -112,6 +114,12 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
+            public global::System.Data.DataColumn CalendarNameColumn {
+                get {
+                    return this.columnCalendarName;
+                }
+            }
+
             public int Count {
                 get {
                     return this.Rows.Count;
@@ -147,6 +155,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 this.columnCalendarID = base.Columns["CalendarID"];
                 this.columnEmploymentDate = base.Columns["EmploymentDate"];
                 this.columnDismissedDate = base.Columns["DismissedDate"];
+                this.columnCalendarName = base.Columns["CalendarName"];
             }
 
             private void InitClass() {
@@ -166,6 +175,8 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 base.Columns.Add(this.columnEmploymentDate);
                 this.columnDismissedDate = new global::System.Data.DataColumn("DismissedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDismissedDate);
+                this.columnCalendarName = new global::System.Data.DataColumn("CalendarName", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCalendarName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnEmployeeID}, true));
                 this.columnEmployeeID.AllowDBNull = false;
@@ -301,6 +312,20 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
+            public string CalendarName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEmployees.CalendarNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CalendarName\' in table \'Employees\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployees.CalendarNameColumn] = value;
+                }
+            }
+
             public bool IsEmployeeTAIDNull() {
                 return this.IsNull(this.tableEmployees.EmployeeTAIDColumn);
             }
@@ -327,6 +352,10 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
             public bool IsDismissedDateNull() {
                 return this.IsNull(this.tableEmployees.DismissedDateColumn);
+            }
+
+            public bool IsCalendarNameNull() {
+                return this.IsNull(this.tableEmployees.CalendarNameColumn);
             }
         }
 
@@ -405,6 +434,7 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CalendarID", "CalendarID");
             tableMapping.ColumnMappings.Add("EmploymentDate", "EmploymentDate");
             tableMapping.ColumnMappings.Add("DismissedDate", "DismissedDate");
+            tableMapping.ColumnMappings.Add("CalendarName", "CalendarName");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -418,17 +448,19 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT     Employees.EmployeeID, Employees.EmployeeTAID, Employees.FirstName, Employees.LastName, EmployeeGroups.Name AS GroupName, 
-                              Employees.CalendarID, Employees.EmploymentDate, Employees.DismissedDate
-        FROM         (EmployeeGroups RIGHT OUTER JOIN
-                              Employees ON EmployeeGroups.EmployeeGroupID = Employees.EmployeeGroupID)
+                              Employees.CalendarID, Employees.EmploymentDate, Employees.DismissedDate, Calendars.Name AS CalendarName
+        FROM         ((EmployeeGroups RIGHT OUTER JOIN
+                              Employees ON EmployeeGroups.EmployeeGroupID = Employees.EmployeeGroupID) LEFT OUTER JOIN
+                              Calendars ON Employees.CalendarID = Calendars.CalendarID)
         ORDER BY EmployeeGroups.Name, Employees.LastName, Employees.FirstName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = @"SELECT     Employees.EmployeeID, Employees.EmployeeTAID, Employees.FirstName, Employees.LastName, EmployeeGroups.Name AS GroupName, 
-                              Employees.CalendarID, Employees.EmploymentDate, Employees.DismissedDate
-        FROM         (EmployeeGroups RIGHT OUTER JOIN
-                              Employees ON EmployeeGroups.EmployeeGroupID = Employees.EmployeeGroupID)
+                              Employees.CalendarID, Employees.EmploymentDate, Employees.DismissedDate, Calendars.Name AS CalendarName
+        FROM         ((EmployeeGroups RIGHT OUTER JOIN
+                              Employees ON EmployeeGroups.EmployeeGroupID = Employees.EmployeeGroupID) LEFT OUTER JOIN
+                              Calendars ON Employees.CalendarID = Calendars.CalendarID)
         WHERE     (Employees.EmployeeGroupID = ?)
         ORDER BY Employees.LastName, Employees.FirstName";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
@@ -436,9 +468,10 @@ namespace Dratara.TimeAndAttendance.DataSets.EmplViewDataSetTableAdapters {
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
             this._commandCollection[2].CommandText = @"SELECT     Employees.EmployeeID, Employees.EmployeeTAID, Employees.FirstName, Employees.LastName, EmployeeGroups.Name AS GroupName, 
-                              Employees.CalendarID, Employees.EmploymentDate, Employees.DismissedDate
-        FROM         (EmployeeGroups RIGHT OUTER JOIN
-                              Employees ON EmployeeGroups.EmployeeGroupID = Employees.EmployeeGroupID)
+                              Employees.CalendarID, Employees.EmploymentDate, Employees.DismissedDate, Calendars.Name AS CalendarName
+        FROM         ((EmployeeGroups RIGHT OUTER JOIN
+                              Employees ON EmployeeGroups.EmployeeGroupID = Employees.EmployeeGroupID) LEFT OUTER JOIN
+                              Calendars ON Employees.CalendarID = Calendars.CalendarID)
         WHERE     (Employees.EmployeeID = ?)";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("EmployeeID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "EmployeeID", global::System.Data.DataRowVersion.Current, false, null));

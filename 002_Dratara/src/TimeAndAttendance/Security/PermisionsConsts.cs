@@ -12,6 +12,9 @@ namespace Dratara.TimeAndAttendance.Security
 
         public const string View_EmployeeGroups_Browse = "View.EmployeeGroups.Browse";
         public const string View_Employees_Browse = "View.Employees.Browse";
+        public const string View_Employees_Add = "View.Employees.Add";
+        public const string View_Employees_Edit = "View.Employees.Edit";
+        public const string View_Employees_Delete = "View.Employees.Delete";
         public const string View_Calendars_Browse = "View.Calendars.Browse";
         public const string View_ControlPoints_Browse = "View.ControlPoints.Browse";
         public const string View_PassEvents_Browse = "View.PassEvents.Browse";
