@@ -195,7 +195,7 @@ namespace Dratara.TimeAndAttendance.Forms
             string employeeTAID = textBox1.Text.Trim();
             if (employeeTAID.Length == 0)
             {
-                RowError = "Identyfikator RCP pracownika nie może być pusty.";
+                RowError = "Identyfikator RCP nie może być pusty.";
                 e.Cancel = true;
                 return;
             }

@@ -76,7 +76,7 @@ namespace Dratara.TimeAndAttendance.Forms
             this.employeeTAIDDataGridViewTextBoxColumn.HeaderText = "Identyfikator RCP";
             this.employeeTAIDDataGridViewTextBoxColumn.Name = "employeeTAIDDataGridViewTextBoxColumn";
             this.employeeTAIDDataGridViewTextBoxColumn.ReadOnly = true;
-            this.employeeTAIDDataGridViewTextBoxColumn.Width = 90;
+            this.employeeTAIDDataGridViewTextBoxColumn.Width = 110;
             // 
             // lastNameDataGridViewTextBoxColumn
             // 
