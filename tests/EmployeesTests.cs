@@ -1,7 +1,8 @@
 using Dratara.TimeAndAttendance.Data;
 using Dratara.TimeAndAttendance.DataSets;
-using Dratara.TimeAndAttendance.DataSets.EmplAbsencesDataSetTableAdapters;
+using Dratara.TimeAndAttendance.Forms;
 using System;
+using System.Collections.Generic;
 using System.Data.OleDb;
 using Xunit;
 
@@ -64,11 +65,13 @@ namespace Dratara.Tests
             holidays.AddEmployeeHolidaysRow(2026, _uw, 26, 0, 26, "Urlop wypoczynkowy");
             EmplHolidaysEditDataSet.SaveHolidays(id, holidays, _calendar);
 
-            var absences = new EmployeeAbsencesTableAdapter();
-            absences.Connection.ConnectionString = Connection.ConnectionString;
-            absences.InsertAttendance(id, _uw, new DateTime(2026, 3, 2), null, 2026);
-            EmplHolidaysUpdateDataSet.UpdateEmployeeHolidays(new System.Collections.Generic.List<EmployeeData> { new EmployeeData(id, _calendar) },
-                Connection.ConnectionString);
+            // As EmplAttendancesEdit saves a day of vacation leave: the calendar control, then the leave bookkeeping.
+            var control = new CalendarDayDefAttendancesControl();
+            control.FillEmployeeAttendancesView(_calendar, 2026, id, true, true, true, true, true);
+            control.SelectDays(new SelRules { FromDate = new DateTime(2026, 3, 2), ToDate = new DateTime(2026, 3, 2), Monday = true });
+            control.SetSelectedDaysAttendance(_uw);
+            control.UpdateDatabase();
+            EmplHolidaysUpdateDataSet.UpdateEmployeeHolidays(new List<EmployeeData> { new EmployeeData(id, _calendar) }, Connection.ConnectionString);
 
             EmplHolidaysEditDataSet.GetEmployeeHolidaysTableAdapter().FillByEmployeeID(holidays, id);
             Assert.Equal("1|25", holidays[0].DaysCount + "|" + holidays[0].DaysLeft);
