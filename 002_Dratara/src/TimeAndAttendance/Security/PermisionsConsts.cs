@@ -15,6 +15,9 @@ namespace Dratara.TimeAndAttendance.Security
         public const string View_EmployeeGroups_Edit = "View.EmployeeGroups.Edit";
         public const string View_EmployeeGroups_Delete = "View.EmployeeGroups.Delete";
         public const string View_Employees_Browse = "View.Employees.Browse";
+        public const string View_Employees_Add = "View.Employees.Add";
+        public const string View_Employees_Edit = "View.Employees.Edit";
+        public const string View_Employees_Delete = "View.Employees.Delete";
         public const string View_Calendars_Browse = "View.Calendars.Browse";
         public const string View_Calendars_Add = "View.Calendars.Add";
         public const string View_Calendars_Edit = "View.Calendars.Edit";
