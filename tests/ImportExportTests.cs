@@ -1,0 +1,119 @@
+using System;
+using System.Data.OleDb;
+using System.IO;
+using Dratara.TimeAndAttendance;
+using Dratara.TimeAndAttendance.Data;
+using Dratara.TimeAndAttendance.ImportExport;
+using Xunit;
+
+namespace Dratara.Tests
+{
+    public class ImportExportTests
+    {
+        private static string Cs(string file) { return Connection.GetConnectionString(file, "dratara"); }
+
+        private static object Sql(string file, string sql, params object[] values)
+        {
+            using (var c = new OleDbConnection(Cs(file)))
+            {
+                c.Open();
+                var cmd = new OleDbCommand(sql, c);
+                foreach (object v in values)
+                    cmd.Parameters.Add(new OleDbParameter("p", v));
+                return sql.StartsWith("SELECT") ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Two groups, two employees (0001 with a calendar), a reader; the template has event types 1 (IN), 2 (OUT).</summary>
+        private static string Company()
+        {
+            string f = TestFiles.Template();
+            Sql(f, "INSERT INTO EmployeeGroups (Name) VALUES (?)", "Biuro");
+            Sql(f, "INSERT INTO EmployeeGroups (Name, Custom1) VALUES (?, ?)", "Produkcja", "A");
+            Sql(f, "INSERT INTO ControlPoints (Name, ControlPointTAID) VALUES (?, ?)", "Brama", "5/3/0");
+            Sql(f, "INSERT INTO Calendars ([Year], Name) VALUES (2021, ?)", "Biuro 2021");
+            Sql(f, "INSERT INTO CalendarDays (CalendarID, [Month], [Day], DayDefinitionID) SELECT 1, 3, 6, DayDefinitionID FROM DayDefinitions WHERE Code = ?", "DW");
+            Sql(f, "INSERT INTO Employees (EmployeeGroupID, EmployeeTAID, FirstName, LastName, CalendarID) VALUES (1, ?, ?, ?, 1)", "0001", "Jan", "Kowalski");
+            Sql(f, "INSERT INTO Employees (EmployeeGroupID, EmployeeTAID, FirstName, LastName) VALUES (2, ?, ?, ?)", "0002", "Anna", "Nowak");
+            return f;
+        }
+
+        private static int Events(string f) { return (int)Sql(f, "SELECT COUNT(*) FROM Events"); }
+
+        private static string Lines(string dataFile, params string[] lines)
+        {
+            string file = Path.Combine(Path.GetDirectoryName(dataFile), "events.rcp");
+            File.WriteAllLines(file, lines);
+            return file;
+        }
+
+        [Fact]
+        public void RcpMasterFileImportsEventsAndStopsAtABadLine()
+        {
+            string f = Company();
+            string report = ImportTAEvents.ImportPRMasterRCP(Lines(f, "RCP Master (1.0)",
+                "2021-03-05T07:45:10;0001;1;5/3/0", "2021-03-05T07:50:00;0002;1;5/3/0", "2021-03-05T08:00:00;0009;1;5/3/0"),
+                Cs(f), MergingDuplicatesOptions.SkipExisting, null);
+            Assert.Equal(2, Events(f));
+            Assert.Contains("0009", report);
+
+            var x = Assert.Throws<InvalidDataException>(() => ImportTAEvents.ImportPRMasterRCP(Lines(f, "RCP Master (1.0)",
+                "2021-03-05T16:00:00;0001;2;5/3/0", "2021-03-05 16:05;0002;2;5/3/0", "2021-03-05T16:10:00;0002;2;5/3/0"),
+                Cs(f), MergingDuplicatesOptions.SkipExisting, null));
+            Assert.Equal(Rcl.LocalizedString.Format(TimeAndAttendance.Strings.Misc.m363, 363, 3), x.Message);
+            Assert.Equal(3, Events(f));
+        }
+
+        [Fact]
+        public void DrataraTextFileImportsEventsAndReportsAnUnknownEmployee()
+        {
+            string f = Company();
+            string report = ImportTAEvents.ImportRCPAccessPro(Lines(f, "# DRATARA", "# DATA 2021-03-05",
+                "07:45;0001;WE;0;Brama", "16:02;0001;WY;0;Brama", "# DATA 2021-03-06", "07:40;0002;WE;0;Brama", "07:41;0009;WE;0;Brama"),
+                Cs(f), MergingDuplicatesOptions.SkipExisting, null);
+            Assert.Equal(3, Events(f));
+            Assert.Contains("0009", report);
+            Assert.Equal(2, (int)Sql(f, "SELECT EventTypeID FROM Events WHERE [DateTime] = ?", new DateTime(2021, 3, 5, 16, 2, 0)));
+        }
+
+        [Fact]
+        public void ExportThenImportAllIntoTheTemplateGivesTheSameData()
+        {
+            string f = Company();
+            ImportTAEvents.ImportPRMasterRCP(Lines(f, "RCP Master (1.0)", "2021-03-05T07:45:10;0001;1;5/3/0", "2021-03-05T07:50:00;0002;1;5/3/0"),
+                Cs(f), MergingDuplicatesOptions.SkipExisting, null);
+            string xml = Path.Combine(Path.GetDirectoryName(f), "export.xml");
+            ExportTAData.ExportGalleNexXml(xml, Cs(f), true, true, true, null);
+
+            string g = TestFiles.Template();
+            ImportTAData.ImportAll(xml, Cs(g), MergingDuplicatesOptions.ReplaceExistingDuplicates, true, null);
+            const string employees = "SELECT group_concat(e, ';') FROM (SELECT EmployeeTAID || FirstName || LastName || EmployeeGroups.Name || " +
+                "IFNULL(Calendars.Name, '-') AS e FROM (Employees INNER JOIN EmployeeGroups ON Employees.EmployeeGroupID = EmployeeGroups.EmployeeGroupID) " +
+                "LEFT JOIN Calendars ON Employees.CalendarID = Calendars.CalendarID ORDER BY EmployeeTAID)";
+            const string groups = "SELECT group_concat(g, ';') FROM (SELECT Name || IFNULL(Custom1, '-') AS g FROM EmployeeGroups ORDER BY Name)";
+            Assert.Equal(Sql(f, employees), Sql(g, employees));
+            Assert.Equal(Sql(f, groups), Sql(g, groups));
+            Assert.Equal(2, Events(g));
+            Assert.Equal(1, (int)Sql(g, "SELECT COUNT(*) FROM CalendarDays"));
+            Assert.Equal("UW", Sql(g, "SELECT Code FROM AttendanceTypes INNER JOIN VacationLeave ON AttendanceTypes.AttendanceTypeID = VacationLeave.AttendanceTypeID"));
+        }
+
+        [Fact]
+        public void ImportStopsAtTheLicensedNumberOfEmployees()
+        {
+            string xml = Path.Combine(Path.GetDirectoryName(TestFiles.Template()), "export.xml");
+            ExportTAData.ExportGalleNexXml(xml, Cs(Company()), true, false, false, null);
+            string g = TestFiles.Template();
+            Program.MaxUsers = 1;
+            try
+            {
+                ImportTAData.ImportAll(xml, Cs(g), MergingDuplicatesOptions.ReplaceExistingDuplicates, true, null);
+            }
+            finally
+            {
+                Program.MaxUsers = 0;
+            }
+            Assert.Equal(1, (int)Sql(g, "SELECT COUNT(*) FROM Employees"));
+        }
+    }
+}
