@@ -3694,6 +3694,18 @@ namespace Dratara.TimeAndAttendance.Strings {
             }
         }
         
+        internal static string m647 {
+            get {
+                return ResourceManager.GetString("m647", resourceCulture);
+            }
+        }
+        
+        internal static string m648 {
+            get {
+                return ResourceManager.GetString("m648", resourceCulture);
+            }
+        }
+        
         internal static string m65 {
             get {
                 return ResourceManager.GetString("m65", resourceCulture);
@@ -4471,6 +4483,72 @@ namespace Dratara.TimeAndAttendance.Strings {
         internal static string PasswordsDoNotMatch {
             get {
                 return ResourceManager.GetString("PasswordsDoNotMatch", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarDeleteCaption {
+            get {
+                return ResourceManager.GetString("CalendarDeleteCaption", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarDeleteQuestion {
+            get {
+                return ResourceManager.GetString("CalendarDeleteQuestion", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarExists {
+            get {
+                return ResourceManager.GetString("CalendarExists", resourceCulture);
+            }
+        }
+        
+        internal static string CalendarNameRequired {
+            get {
+                return ResourceManager.GetString("CalendarNameRequired", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefCodeExists {
+            get {
+                return ResourceManager.GetString("DayDefCodeExists", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefCodeRequired {
+            get {
+                return ResourceManager.GetString("DayDefCodeRequired", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefDeleteCaption {
+            get {
+                return ResourceManager.GetString("DayDefDeleteCaption", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefDeleteQuestion {
+            get {
+                return ResourceManager.GetString("DayDefDeleteQuestion", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefHoursRequired {
+            get {
+                return ResourceManager.GetString("DayDefHoursRequired", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefPeriodIncomplete {
+            get {
+                return ResourceManager.GetString("DayDefPeriodIncomplete", resourceCulture);
+            }
+        }
+        
+        internal static string DayDefTrimWithOvertime {
+            get {
+                return ResourceManager.GetString("DayDefTrimWithOvertime", resourceCulture);
             }
         }
     }
