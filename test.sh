@@ -3,7 +3,9 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build tests/Dratara.Tests.csproj -nologo -v q -clp:ErrorsOnly
-RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner goes beside the tests, so that Application.ExecutablePath finds the data files in en/ as the program does.
+cp -n ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/net48/
+RUNNER=tests/bin/Debug/net48/xunit.console.exe
 set +e
 XML=$(mktemp --suffix=.xml)
 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/bin/Debug/net48/Dratara.Tests.dll -noshadow -xml "$XML"

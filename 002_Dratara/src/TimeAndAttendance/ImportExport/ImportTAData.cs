@@ -1074,6 +1074,11 @@ namespace Dratara.TimeAndAttendance.ImportExport
                         {
                             if (evAdapter.InsertEventType(dbCode, name, predefined) == 1)
                             {
+                                // The predefined code (IN, OUT, DTY) is how the events import finds the type: it goes with the row.
+                                OleDbCommand codeCmd = new OleDbCommand("UPDATE EventTypes SET PredefinedCode = ? WHERE EventCode = ?", conn);
+                                codeCmd.Parameters.AddWithValue("PredefinedCode", row["PredefinedCode"]);
+                                codeCmd.Parameters.AddWithValue("EventCode", dbCode);
+                                codeCmd.ExecuteNonQuery();
                                 
                                 reportData.recInsertedCount++;
                                 reportData.recInserted = reportData.recInserted + name + "\n";
