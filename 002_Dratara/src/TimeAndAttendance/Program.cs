@@ -16,6 +16,10 @@ namespace Dratara.TimeAndAttendance
 		static void Main(string[] args)
 		{
 			Application.EnableVisualStyles();
+			// Mono saves a setting still at its default as an empty value, read back as "" or DateTime.MinValue
+			// (the period of the data checks): each is set to itself, so that Save writes its value.
+			foreach (System.Configuration.SettingsProperty property in Dratara.Properties.Settings.Default.Properties)
+				Dratara.Properties.Settings.Default[property.Name] = Dratara.Properties.Settings.Default[property.Name];
 			string uiCultureName = Dratara.Properties.Settings.Default.UICultureName;
 			if (!string.IsNullOrEmpty(uiCultureName))
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo(uiCultureName);
