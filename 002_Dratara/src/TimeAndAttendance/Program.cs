@@ -17,9 +17,12 @@ namespace Dratara.TimeAndAttendance
 		{
 			Application.EnableVisualStyles();
 			// Mono saves a setting still at its default as an empty value, read back as "" or DateTime.MinValue
-			// (the period of the data checks): each is set to itself, so that Save writes its value.
-			foreach (System.Configuration.SettingsProperty property in Dratara.Properties.Settings.Default.Properties)
-				Dratara.Properties.Settings.Default[property.Name] = Dratara.Properties.Settings.Default[property.Name];
+			// (the period of the data checks): before each save every setting is set to itself, so its value is written.
+			Dratara.Properties.Settings.Default.SettingsSaving += delegate
+			{
+				foreach (System.Configuration.SettingsProperty property in Dratara.Properties.Settings.Default.Properties)
+					Dratara.Properties.Settings.Default[property.Name] = Dratara.Properties.Settings.Default[property.Name];
+			};
 			string uiCultureName = Dratara.Properties.Settings.Default.UICultureName;
 			if (!string.IsNullOrEmpty(uiCultureName))
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo(uiCultureName);
