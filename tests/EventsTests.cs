@@ -62,7 +62,7 @@ namespace Dratara.Tests
         }
 
         [Fact]
-        public void DeletedEventStaysListedMarkedDeleted()
+        public void DeletedEventLeavesTheList()
         {
             Arrange();
             var dt = new DateTime(2024, 3, 4, 7, 58, 0);
@@ -70,7 +70,7 @@ namespace Dratara.Tests
             EventsEditDataSet.DeleteRow(id);
             var ds = new EventsViewDataSet();
             ds.FillViewDataSet(EventsReportFilter.All, -1, -1);
-            Assert.True(((EventsViewDataSet.EventsRow)ds.Events.Rows.Find(id)).Deleted);
+            Assert.Null(ds.Events.Rows.Find(id));
             // What the importers read before they skip or restore it.
             Assert.True(EventsEditDataSet.GetEventsTableAdapter().GetDataByDateEmplAccPoint(dt, _emp, _cp)[0].Deleted);
             Assert.Throws<DatabaseErrorException>(() => EventsEditDataSet.DeleteRow(id + 1));

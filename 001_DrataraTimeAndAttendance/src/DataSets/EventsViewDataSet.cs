@@ -19,8 +19,8 @@ namespace Dratara.TimeAndAttendance.DataSets
         }
 
         /// <summary>
-        /// The events of one year (Year), of one month of a year (Month), else of all time, deleted
-        /// ones included (the adapter's queries keep them; the row says Deleted).
+        /// The events of one year (Year), of one month of a year (Month), else of all time; a deleted
+        /// event leaves the list (the adapter's queries keep it, the engine and the importers read its flag).
         /// </summary>
         public void FillViewDataSet(EventsReportFilter filter, int year, int month)
         {
@@ -40,6 +40,8 @@ namespace Dratara.TimeAndAttendance.DataSets
             try
             {
                 GetEventsTableAdapter().Fill(Events, from, to);
+                foreach (EventsRow row in Events.Select("Deleted = true"))
+                    Events.Rows.Remove(row);
             }
             catch (SystemException ex)
             {
