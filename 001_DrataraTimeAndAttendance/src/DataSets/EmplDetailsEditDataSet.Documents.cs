@@ -73,21 +73,7 @@ namespace Dratara.TimeAndAttendance.DataSets
         /// </summary>
         public static void DeleteRow(string employeeTAID)
         {
-            int count;
-            try
-            {
-                count = GetEmployeesTableAdapter().DeleteEmployee(employeeTAID);
-            }
-            catch (OleDbException ex)
-            {
-                throw TranslateException(ex);
-            }
-            catch (SystemException ex)
-            {
-                throw new DatabaseErrorException(ex.Message, ex);
-            }
-            if (count == 0)
-                DatabaseExceptions.ThrowRecordDeletedByAnotherUser();
+            DeleteRowCommand.Execute(() => GetEmployeesTableAdapter().DeleteEmployee(employeeTAID));
         }
 
         private static DatabaseErrorException TranslateException(OleDbException ex)

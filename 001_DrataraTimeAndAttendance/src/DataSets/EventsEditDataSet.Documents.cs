@@ -65,8 +65,8 @@ namespace Dratara.TimeAndAttendance.DataSets
         }
 
         /// <summary>
-        /// Marks the event Deleted. The row stays: the lists and reports show it as deleted, the
-        /// calculation leaves it out and an import skips or restores it.
+        /// Marks the event Deleted. The row stays: the events list leaves it out, the report shows it as
+        /// deleted, the calculation leaves it out and an import skips or restores it.
         /// </summary>
         public static void DeleteRow(int eventID)
         {

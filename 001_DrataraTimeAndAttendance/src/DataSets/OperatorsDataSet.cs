@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 using Dratara.TimeAndAttendance.Data;
 
 namespace Dratara.TimeAndAttendance.DataSets
@@ -37,24 +36,7 @@ namespace Dratara.TimeAndAttendance.DataSets
         /// </summary>
         public static void DeleteRow(int operatorID)
         {
-            int count;
-            try
-            {
-                count = GetOperatorsTableAdapter().DeleteOperator(operatorID);
-            }
-            catch (OleDbException ex)
-            {
-                int code = ex.Errors[0].NativeError;
-                if (code == DatabaseExceptions.INTEGITY_RELATION_ERROR_CODE || code == DatabaseExceptions.INTEGITY_KEY_ERROR_CODE)
-                    throw new DatabaseIntegrityErrorException(ex.Message, ex, code);
-                throw new DatabaseErrorException(ex.Message, ex);
-            }
-            catch (SystemException ex)
-            {
-                throw new DatabaseErrorException(ex.Message, ex);
-            }
-            if (count == 0)
-                DatabaseExceptions.ThrowRecordDeletedByAnotherUser();
+            DeleteRowCommand.Execute(() => GetOperatorsTableAdapter().DeleteOperator(operatorID));
         }
     }
 }
