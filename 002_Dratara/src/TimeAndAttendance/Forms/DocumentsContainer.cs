@@ -110,6 +110,9 @@ namespace Dratara.TimeAndAttendance.Forms
             _navigating = true;
             try
             {
+                // Mono moves an active control that leaves with the page into the tab strip while it still names that page.
+                if (item.Contains(ActiveControl))
+                    ActiveControl = tabbedDocs;
                 tabbedDocs.TabPages.Remove(item);
                 if (_historyPos >= 0)
                     tabbedDocs.SelectedTab = _history[_historyPos];
