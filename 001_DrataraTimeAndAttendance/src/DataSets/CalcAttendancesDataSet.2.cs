@@ -541,7 +541,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 foreach (CalcAttendancesDataSet.EventsRow eventItem in Events) {
                     if (eventItem.Param == BEGIN_WORK) {
                         if(eventItem.DateTime.Date == absenceItem.AbsenceDate) {
-                            int index = 0;
+                            int index = -1;
                             // This finds the last period whose InDateTime is not after the event.
                             // The scan stops at the first null InDateTime or later row.
                             for (int i = 0; i < AttendancePeriods.Count; i++) {
