@@ -59,6 +59,7 @@ namespace Dratara.TimeAndAttendance.DataSets
                 try
                 {
                     EmplCalendarMapping eCalmap = new EmplCalendarMapping(item.EmployeeID, item.CalendarID);
+                    AddEmploeeCalendarMapping(eCalmap);
                 }
                 catch
                 { }
