@@ -635,9 +635,13 @@ namespace Dratara.TimeAndAttendance.Forms
                     case ActionType.ImportConfigDrataraPRMaster:
                         string xmlDir = null;
                         // FilterIndex is 1-based, and the filter built for this action puts ZIP
-                        // first. Index 1 is the archive; choosing XML leaves xml as the path from
-                        // textBox1.
-                        if (openFileDialog1.FilterIndex == 1)
+                        // first. Index 1 is the archive when the path came from the dialog; a
+                        // typed path is judged by its extension. Otherwise xml stays the path
+                        // from textBox1.
+                        bool isZip = xml == openFileDialog1.FileName
+                            ? openFileDialog1.FilterIndex == 1
+                            : Path.GetExtension(xml).Equals(".zip", StringComparison.OrdinalIgnoreCase);
+                        if (isZip)
                         {
                             label6.Text = Strings.Misc.ImportConfigZipProcess;
                             richTextBox1.Text += String.Format("\n\n{0}\n",
@@ -649,7 +653,7 @@ namespace Dratara.TimeAndAttendance.Forms
                             try
                             {
                                 zipFile = new ICSharpCode.SharpZipLib.Zip.ZipFile(
-                                    openFileDialog1.FileName);
+                                    xml);
                             }
                             catch
                             {
@@ -681,7 +685,7 @@ namespace Dratara.TimeAndAttendance.Forms
                                                 Strings.Misc.ImportPasswordText, ref password) == DialogResult.OK)
                                         {
                                             fastZip.Password = password;
-                                            fastZip.ExtractZip(openFileDialog1.FileName, xmlDir, entry.Name);
+                                            fastZip.ExtractZip(xml, xmlDir, entry.Name);
                                             string value = xmlDir + Path.DirectorySeparatorChar + entry.Name;
                                             FileInfo fileInfo = new FileInfo(value);
 
@@ -709,7 +713,7 @@ namespace Dratara.TimeAndAttendance.Forms
                                     }
                                     else
                                     {
-                                        fastZip.ExtractZip(openFileDialog1.FileName, xmlDir, entry.Name);
+                                        fastZip.ExtractZip(xml, xmlDir, entry.Name);
                                     }
                                 }
                             }
