@@ -23,14 +23,20 @@ namespace Dratara.Tests
             }
         }
 
-        [Fact]
-        public void OlderFileIsConvertedWhenOpened()
+        [Theory]
+        [InlineData("11", false)]
+        [InlineData("10", true)] // a version 10 file without the program's version
+        public void OlderFileIsConvertedWhenOpened(string version, bool withoutAppVersion)
         {
             string file = TestFiles.Demo();
             using (var c = new OleDbConnection(Connection.GetConnectionString(file, "dratara")))
             {
                 c.Open();
-                new OleDbCommand("UPDATE DatabaseInfo SET Val = '11' WHERE [Key] = 'dbversion'", c).ExecuteNonQuery();
+                var update = new OleDbCommand("UPDATE DatabaseInfo SET Val = ? WHERE [Key] = 'dbversion'", c);
+                update.Parameters.Add(new OleDbParameter("p", version));
+                update.ExecuteNonQuery();
+                if (withoutAppVersion)
+                    new OleDbCommand("DELETE FROM DatabaseInfo WHERE [Key] = 'appVersion'", c).ExecuteNonQuery();
             }
             string before = Counts(file);
             Dratara.Properties.Settings.Default.LastLogin = "ADMIN";
@@ -47,7 +53,7 @@ namespace Dratara.Tests
                 timer.Start();
                 Assert.True((bool)typeof(MainForm).GetMethod("LoadData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { file }));
             }
-            Assert.Equal(before.Replace(" 11", " " + DatabaseInfoDataSet.CURRENT_DBVERSION), Counts(file));
+            Assert.Equal(before.Replace(" " + version, " " + DatabaseInfoDataSet.CURRENT_DBVERSION), Counts(file));
             Assert.Single(Directory.GetFiles(Path.GetDirectoryName(file), "Demo_*_backup.rta"));
         }
     }

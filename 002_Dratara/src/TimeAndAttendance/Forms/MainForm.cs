@@ -1730,7 +1730,8 @@ namespace Dratara.TimeAndAttendance.Forms
 					CloseDatabase();
 
 					fileImportConfirmed = LoadData(saveFileDialog1.FileName);
-					SetAppVersionInfo(DataFileName);
+					if (!String.IsNullOrEmpty(DataFileName))
+						SetAppVersionInfo(DataFileName);
 
 					splitContainer2.Panel1Collapsed = false;
 
@@ -2197,7 +2198,7 @@ namespace Dratara.TimeAndAttendance.Forms
 						appVersionInfoSet = true;
 					}
 
-					if (new Version(appVer) <= new Version(1, 2, 0, 5))
+					if (appVer == null || new Version(appVer) <= new Version(1, 2, 0, 5))
 					{
 #pragma warning disable 168
 						try
