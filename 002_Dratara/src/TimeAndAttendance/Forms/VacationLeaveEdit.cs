@@ -126,6 +126,20 @@ namespace Dratara.TimeAndAttendance.Forms
             comboBox1.Items.Clear();
             comboBox3.Items.Clear();
 
+            // Unset IDs get their defaults before either list is built, so neither list offers
+            // the type chosen for the other.
+            foreach (VacationLeaveEditDataSet.AttendanceTypesRow typerow in vacationLeaveDataSet1.AttendanceTypes)
+            {
+                if (_holOnReq == 0 && typerow.AttendanceTypeID != _holLeaveAttTypeID)
+                {
+                    _holOnReq = typerow.AttendanceTypeID;
+                }
+                else if (_holLeaveAttTypeID == 0 && typerow.AttendanceTypeID != _holOnReq)
+                {
+                    _holLeaveAttTypeID = typerow.AttendanceTypeID;
+                }
+            }
+
             foreach (VacationLeaveEditDataSet.AttendanceTypesRow typerow in vacationLeaveDataSet1.AttendanceTypes)
             {
                 if (typerow.AttendanceTypeID != _holLeaveAttTypeID)
