@@ -306,10 +306,10 @@ namespace Dratara.TimeAndAttendance.ImportExport
 						{
 							if (System.IO.File.Exists(photoPath))
 							{
-								var rawImage = Image.FromFile(photoPath);
+								using (var rawImage = Image.FromFile(photoPath))
 								// Photos are scaled to 110x144 and stored as PNG bytes regardless
 								// of the source format or aspect ratio.
-								var resized = new Bitmap(rawImage, new Size(110, 144));
+								using (var resized = new Bitmap(rawImage, new Size(110, 144)))
 								using (var stream = new MemoryStream())
 								{
 									resized.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
