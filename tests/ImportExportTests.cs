@@ -74,6 +74,11 @@ namespace Dratara.Tests
             Assert.Equal(3, Events(f));
             Assert.Contains("0009", report);
             Assert.Equal(2, (int)Sql(f, "SELECT EventTypeID FROM Events WHERE [DateTime] = ?", new DateTime(2021, 3, 5, 16, 2, 0)));
+
+            // A file that ends with an empty day section is read from its first section.
+            ImportTAEvents.ImportRCPAccessPro(Lines(f, "# DRATARA", "# DATA 2021-03-08", "07:50;0002;WE;0;Brama", "# DATA 2021-03-09"),
+                Cs(f), MergingDuplicatesOptions.SkipExisting, null);
+            Assert.Equal(1, (int)Sql(f, "SELECT COUNT(*) FROM Events WHERE [DateTime] = ?", new DateTime(2021, 3, 8, 7, 50, 0)));
         }
 
         [Fact]

@@ -352,8 +352,9 @@ namespace Dratara.TimeAndAttendance.ImportExport
                     }
 
                     sr.BaseStream.Position = 0;
-                    // str still holds the last line of the file; if that line starts "# DATA" the
-                    // loop ends at once, before reading from the rewound stream.
+                    str = String.Empty;
+                    // str is cleared so the loop reads from the rewound stream until the first
+                    // "# DATA" line.
                     while (!(str.StartsWith("# DATA") || sr.EndOfStream))
                     {
                         str = sr.ReadLine();
