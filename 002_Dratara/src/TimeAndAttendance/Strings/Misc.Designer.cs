@@ -24,7 +24,7 @@ namespace Dratara.TimeAndAttendance.Strings {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                if ((resourceMan == null)) {
+                if (object.ReferenceEquals(resourceMan, null)) {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Dratara.TimeAndAttendance.Strings.Misc", typeof(Misc).Assembly);
                     resourceMan = temp;
                 }
