@@ -133,8 +133,7 @@ namespace RCPDataExporter.Export
                                 // Steps onto the element's text node. The field takes that node's
                                 // Value.
                                 reader.Read();
-                                string dt = reader.Value;
-                                item.DateTime = ParseHelper.TryGetDateTime(dt);
+                                item.DateTime = ParseHelper.TryGetDateTime(reader.Value);
                                 break;
                             case "dayDefinitionCode":
                                 reader.Read();
@@ -162,8 +161,7 @@ namespace RCPDataExporter.Export
                                 break;
                             case "edited":
                                 reader.Read();
-                                var stringEdited = reader.Value;
-                                item.Edited = ParseHelper.TryGetBoolean(stringEdited);
+                                item.Edited = ParseHelper.TryGetBoolean(reader.Value);
                                 break;
                             case "flags":
                                 reader.Read();

@@ -172,9 +172,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
                             }
                             catch
                             {
-                                String strError = Strings.Misc.m363;
-                                string str = LocalizedString.Format(strError, 363, recCountSumSaved + 1);
-                                throw new InvalidDataException(str);
+                                throw new InvalidDataException(LocalizedString.Format(Strings.Misc.m363, 363, recCountSumSaved + 1));
                             }
 
                             try
@@ -195,7 +193,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
                                     // Only an existing row marked Deleted is merged here. For a
                                     // live duplicate the insert is expected to fail, and the catch
                                     // below handles it.
-                                    if (((DataSets.EventsEditDataSet.EventsRow)data[0]).Deleted)
+                                    if (data[0].Deleted)
                                     {
                                         if (options == MergingDuplicatesOptions.Skip)
                                         {
@@ -500,8 +498,7 @@ namespace Dratara.TimeAndAttendance.ImportExport
                             }
                             catch
                             {
-                                String strError = Strings.Misc.m363;
-                                string str1 = LocalizedString.Format(strError, 363, recCountSumSaved + 1);
+                                string str1 = LocalizedString.Format(Strings.Misc.m363, 363, recCountSumSaved + 1);
                                 MainForm.ShowError(str1);
                                 return str1;
                             }

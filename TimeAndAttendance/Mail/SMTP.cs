@@ -27,8 +27,7 @@ namespace Dratara.TimeAndAttendance.Mail
 				// attachments.
 				foreach( string attachFileName in attachFileNames )
 				{
-					Attachment attach = new Attachment( attachFileName );
-					msg.Attachments.Add( attach );
+					msg.Attachments.Add( new Attachment( attachFileName ) );
 				}
 				
 				SmtpClient client = new SmtpClient( mailServerName, port );
