@@ -1227,8 +1227,8 @@ namespace Dratara.TimeAndAttendance.ImportExport
 
                         try
                         {
-                            EventsEditDataSet.EventsDataTable evRow = evAdapter.GetDataByDateEmplAccPoint(dbDT, emplID, cpID);
-                            if ((evRow).Rows.Count > 0 && evRow[0].Deleted == true)
+                            EventsEditDataSet.EventsDataTable existingEvents = evAdapter.GetDataByDateEmplAccPoint(dbDT, emplID, cpID);
+                            if (existingEvents.Rows.Count > 0 && existingEvents[0].Deleted == true)
                             {// Event is already deleted in database
                                 if (options == MergingDuplicatesOptions.SkipExisting)
                                 {

@@ -12,15 +12,15 @@ namespace System.Data.OleDb
         private readonly DbDataReader _r;
         internal JetDataReader(DbDataReader reader) { _r = reader; }
 
-        private static object Jet(object v) { return v is long && (long)v >= int.MinValue && (long)v <= int.MaxValue ? (int)(long)v : v; }
+        private static object ToJetValue(object v) { return v is long && (long)v >= int.MinValue && (long)v <= int.MaxValue ? (int)(long)v : v; }
 
         public override Type GetFieldType(int i) { Type t = _r.GetFieldType(i); return t == typeof(long) ? typeof(int) : t; }
-        public override object GetValue(int i) { return Jet(_r.GetValue(i)); }
+        public override object GetValue(int i) { return ToJetValue(_r.GetValue(i)); }
         public override int GetValues(object[] values)
         {
             int n = _r.GetValues(values);
             for (int i = 0; i < n; i++)
-                values[i] = Jet(values[i]);
+                values[i] = ToJetValue(values[i]);
             return n;
         }
         public override object this[int i] { get { return GetValue(i); } }

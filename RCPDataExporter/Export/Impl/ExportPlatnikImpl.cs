@@ -19,7 +19,7 @@ namespace RCPDataExporter.Export.Impl {
                 // and 30 N2 the worked column is 390; it can go negative when overtime exceeds the
                 // summary.
                 double workMinutes = normalMinutes - halfPaidOverTimeMins - fullPaidOverTimeMins;
-                double nightHours = GetNightHours(dateItems.Value);
+                double nightMinutes = GetNightMinutes(dateItems.Value);
 
                 // Column order is taxpayer id, last name, first name, date, the fixed 2, worked,
                 // normal, half-paid, full-paid, night, then three zeros, each followed by a
@@ -32,7 +32,7 @@ namespace RCPDataExporter.Export.Impl {
                     .Append(normalMinutes).Append(";")
                     .Append(halfPaidOverTimeMins).Append(";")
                     .Append(fullPaidOverTimeMins).Append(";")
-                    .Append(nightHours).Append(";")
+                    .Append(nightMinutes).Append(";")
                     .Append(0).Append(";")
                     .Append(0).Append(";")
                     .Append(0).Append(";")
@@ -154,18 +154,17 @@ namespace RCPDataExporter.Export.Impl {
             return item.AttendanceTypeCode == "N2";
         }
 
-        private double GetNightHours(IList<Item> groupedItems) {
-            double nightHours = 0;
+        private double GetNightMinutes(IList<Item> groupedItems) {
+            double nightMinutes = 0;
             foreach (Item item in groupedItems) {
                 if (IsSummaryItem(item)) {
                     if (!string.IsNullOrEmpty(item.NightHours)) {
-                        // Despite the name, this yields minutes, for example "02:30" gives 150,
-                        // and it goes into the night column as minutes.
-                        nightHours = TimeSpan.Parse(item.NightHours).TotalMinutes;
+                        // For example "02:30" gives 150, and it goes into the night column as minutes.
+                        nightMinutes = TimeSpan.Parse(item.NightHours).TotalMinutes;
                     }
                 }
             }
-            return nightHours;
+            return nightMinutes;
         }
     }
 }
