@@ -295,7 +295,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                         }
                     }
                 }
-                if (currentDayDef.DayDefinitionsRow.WorkingTimeType == 0) {
+                if (currentDayDef.DayDefinitionsRow.WorkingTimeType == (int)WorkingTimeTypeEnum.Limited) {
                     global::System.Nullable<global::System.DateTime> beginWork = currentDayDef.FinalBeginWorkDateTime;
                     if (!beginWork.HasValue) {
                         beginWork = currentDayDef.BeginWorkDateTime;
@@ -366,7 +366,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                     endWork = currentDayDef.EndWorkDateTime.AddSeconds(1d);
                 }
                 global::System.TimeSpan period = endWork.Value - lastRow.InDateTime;
-                if (currentDayDef.DayDefinitionsRow.WorkingTimeType == 0 && period > global::System.TimeSpan.Zero) {
+                if (currentDayDef.DayDefinitionsRow.WorkingTimeType == (int)WorkingTimeTypeEnum.Limited && period > global::System.TimeSpan.Zero) {
                     lastRow.TimePeriod = period;
                 } else {
                     lastRow.SetTimePeriodNull();
@@ -374,7 +374,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                     lastRow.SetSunAndHolidayPeriodNull();
                     lastRow.SetNightTimePeriodNull();
                 }
-                if (currentDayDef.DayDefinitionsRow.WorkingTimeType == 0) {
+                if (currentDayDef.DayDefinitionsRow.WorkingTimeType == (int)WorkingTimeTypeEnum.Limited) {
                     endWork = currentDayDef.EarlierEndWorkDateTime;
                     if (!endWork.HasValue) {
                         endWork = currentDayDef.EndWorkDateTime;

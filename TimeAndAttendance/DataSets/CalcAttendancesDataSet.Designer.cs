@@ -82,7 +82,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 AddEvent(bDate, BEGIN_BREAK, ddr.DayDefinitionID, periodsRow.AttendanceTypeID);
                 AddEvent(eDate, END_BREAK, ddr.DayDefinitionID, periodsRow.AttendanceTypeID);
             }
-            if (ddr.OvertimeCalcType == 0) {
+            if (ddr.OvertimeCalcType == (int)OvertimeCalcType.BeginEnd) {
                 foreach (CalcAttendancesDataSet.DayDefinitionPeriodsRow periodsRow in dayDef.Overtimes) {
                     dayDef.CalcPeriodDateTime(periodsRow.BeginPeriod, periodsRow.EndPeriod, out bDate, out eDate);
 
@@ -425,8 +425,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
                         AddIn(eRow, null); //event is not in the day definition
 
-                        CalcAttendancesDataSet.AttendancePeriodsRow tempAP = AttendancePeriods[AttendancePeriods.Count - 1];
-                        tempAP.Flags = 16;
+                        AttendancePeriods[AttendancePeriods.Count - 1].Flags = 16;
                         continue;
                     }
 
@@ -536,10 +535,10 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
                     switch (eRow.Param) {
                         case ROUND_UP_BEGIN_WORK_PERIOD:
-                            atWorkAP.RoundType = 0;
+                            atWorkAP.RoundType = (byte)RoundType.BeginUp;
                             break;
                         case ROUND_DOWN_BEGIN_WORK_PERIOD:
-                            atWorkAP.RoundType = 1;
+                            atWorkAP.RoundType = (byte)RoundType.BeginDown;
 
                             CalcAttendancesDataSet.AttendancePeriodsRow prevRow = AttendancePeriods[AttendancePeriods.Count - 2];
                             prevRow.RoundType = atWorkAP.RoundType;
@@ -569,11 +568,11 @@ namespace Dratara.TimeAndAttendance.DataSets {
                             break;
 
                         case ROUND_UP_END_WORK_PERIOD:
-                            atWorkAP.RoundType = 2;
+                            atWorkAP.RoundType = (byte)RoundType.EndUp;
                             break;
 
                         case ROUND_DOWN_END_WORK_PERIOD:
-                            atWorkAP.RoundType = 3;
+                            atWorkAP.RoundType = (byte)RoundType.EndDown;
 
 
                             if (AttendancePeriods.Count < 3)

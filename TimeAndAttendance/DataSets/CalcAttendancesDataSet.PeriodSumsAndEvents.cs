@@ -714,8 +714,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                             // Type 2 days are recorded in _holidays under their own calendar and
                             // add no events.
                             if (ddRow.DayType == 2) {
-                                DateTime dt2 = new DateTime(_year, calDayRow.Month, calDayRow.Day);
-                                _holidays.AddCalendarHoliday(calDayRow.CalendarID, dt2);
+                                _holidays.AddCalendarHoliday(calDayRow.CalendarID, new DateTime(_year, calDayRow.Month, calDayRow.Day));
                             }
                             else {
                                 AddCalDayToEvents(fromDateTime, toDateTime, ref lastDayDef, dt.Month, dt.Day, calendarID, ddRow, dt);

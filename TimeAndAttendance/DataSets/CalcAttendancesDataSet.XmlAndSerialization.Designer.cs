@@ -102,7 +102,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                     {
                         EventsRow eventsRow = null;
                         if (!row.IsInEventIDNull())
-                            eventsRow = (EventsRow)(Events.FindByEventID(row.InEventID));
+                            eventsRow = Events.FindByEventID(row.InEventID);
                         writer.WriteStartElement("eventTypeCode");
                         if (eventsRow != null)
                             writer.WriteString(eventsRow.EventCode.ToString());

@@ -121,9 +121,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
             _used = false;
             
             // Period rows of any other type are ignored.
-            CalcAttendancesDataSet.DayDefinitionPeriodsRow[] ddprs = ddr.GetDayDefinitionPeriodsRows();
-            
-            foreach (CalcAttendancesDataSet.DayDefinitionPeriodsRow ddpr in ddprs) {
+            foreach (CalcAttendancesDataSet.DayDefinitionPeriodsRow ddpr in ddr.GetDayDefinitionPeriodsRows()) {
                 switch ((CalcAttendancesDataSet.PeriodType)ddpr.Type) {
                     case CalcAttendancesDataSet.PeriodType.DAY_PERIOD_TYPE_BREAK:
                         _breaks.Add(ddpr);

@@ -162,8 +162,7 @@ namespace Dratara.TimeAndAttendance.DataSets
         /// </summary>
         private void AddEmploeeCalendarMapping(EmplCalendarMapping eCalmap)
         {
-            EmplCalendarMapping eCalMap = FindEmployeeMapping(eCalmap.EmployeeID);
-            if (eCalMap == null)
+            if (FindEmployeeMapping(eCalmap.EmployeeID) == null)
                 _emplCalMaps.Add(eCalmap);
         }
 

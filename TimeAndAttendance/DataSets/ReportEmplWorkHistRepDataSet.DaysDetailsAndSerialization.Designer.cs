@@ -403,9 +403,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
             }
 
             if ((row.Flags & 512) == 512) {
-                CalcAttendancesDataSet.DayDefinitionsRow ddrow =
-                    dataSet.DayDefinitions.FindByDayDefinitionID(row.AttendanceTypeID);
-                str = ddrow.Name;
+                str = dataSet.DayDefinitions.FindByDayDefinitionID(row.AttendanceTypeID).Name;
                 if (!row.IsCommentNull() && !(string.IsNullOrEmpty(row.Comment))) {
                     str = str + String.Format(" ({0})", row.Comment);
                 }
