@@ -354,12 +354,12 @@ namespace Dratara.TimeAndAttendance.DataSets {
                         if (dayDef.DayDefinitionsRow.DayType != 1) {
                             InsertAbsence(dayDef);
 
-                            bool nightCross = false;
-                            AddSumsToDay(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref nightCross);
+                            bool isWorkTrimmed = false;
+                            AddSumsToDay(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref isWorkTrimmed);
                         }
                         else if (dayDef.DayDefinitionsRow.DayType == 1 && dayDef.EmployeeAbsence) {
-                            bool nightCross = false;
-                            AddSumsToDay(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref nightCross);
+                            bool isWorkTrimmed = false;
+                            AddSumsToDay(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref isWorkTrimmed);
                         }
                     }else { //dayDef.Used for normal and employee absence free days
                         ProcessFirstAndLastEvents(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref diffAttendance); //for FreeDay with EA (like HO) finish processing
@@ -378,13 +378,13 @@ namespace Dratara.TimeAndAttendance.DataSets {
                         CalcSunAndHolidaysAndNightTimes(dayDefRowIdx, dayDefEndRowIdx, dayDef);
 
                         dayDefEndRowIdx = AttendancePeriods.Count - 1; //because of the FreeDays has not been used till now
-                        bool nightCross = false;
-                        AddSumsToDay(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref nightCross);
+                        bool isWorkTrimmed = false;
+                        AddSumsToDay(dayDefRowIdx, dayDefEndRowIdx, dayDef, ref isWorkTrimmed);
 
-                        TimeSpan dayMaxNightTime = TimeSpan.Zero;
+                        TimeSpan delays = TimeSpan.Zero;
                         if (_viewType == CalcViewType.DaysAttendanceSum || _viewType == CalcViewType.Disagreements) {
                             dayDefEndRowIdx = AttendancePeriods.Count - 1;
-                            AddDayPeriodSums(dayDefRowIdx, dayDefEndRowIdx, dayDef,  _employeeID, _calendarID, ref dayMaxNightTime);
+                            AddDayPeriodSums(dayDefRowIdx, dayDefEndRowIdx, dayDef,  _employeeID, _calendarID, ref delays);
                         }
                     }
 

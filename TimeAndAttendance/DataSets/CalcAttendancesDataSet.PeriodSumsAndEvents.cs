@@ -55,88 +55,88 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 AttendanceTypesRow attTypeRow = AttendanceTypes.FindByAttendanceTypeID(id);
 
                 for (int i = beginAttendancePeriodIdx + 1; i <= endAttendancePeriodIdx; i++) {
-                    AttendancePeriodsRow rowV1 = AttendancePeriods[i];
-                    if (!rowV1.IsAttendanceTypeIDNull() &&
-                        (rowV1.Flags & 512) != 512 &&
-                        (rowV1.Flags & 1024) != 1024 &&
-                            (rowV1.Flags & 8192) != 8192 &&
-                        rowV1.AttendanceTypeID == id) {
+                    AttendancePeriodsRow periodRow = AttendancePeriods[i];
+                    if (!periodRow.IsAttendanceTypeIDNull() &&
+                        (periodRow.Flags & 512) != 512 &&
+                        (periodRow.Flags & 1024) != 1024 &&
+                            (periodRow.Flags & 8192) != 8192 &&
+                        periodRow.AttendanceTypeID == id) {
                         // An exception anywhere in this block, such as reading a null column
                         // through a typed accessor, skips the remaining steps. The 131072 reset is
                         // one of those steps.
                         try {
-                            if (rowV1.AttendanceToWorkTime && attTypeRow.ToWorkTime) {
+                            if (periodRow.AttendanceToWorkTime && attTypeRow.ToWorkTime) {
                                 // A negative stored CalcTimePeriod is kept as it is. Any other
                                 // value is recomputed from the calc bounds.
-                                if (!(rowV1.CalcTimePeriod < global::System.TimeSpan.Zero)) {
-                                    rowV1.CalcTimePeriod = rowV1.CalcTimeEnd - rowV1.CalcTimeBegin;
+                                if (!(periodRow.CalcTimePeriod < global::System.TimeSpan.Zero)) {
+                                    periodRow.CalcTimePeriod = periodRow.CalcTimeEnd - periodRow.CalcTimeBegin;
                                 }
                             } else {
-                                rowV1.CalcTimePeriod = global::System.TimeSpan.Zero;
-                                if (rowV1.IsTimePeriodNull()) {
-                                    rowV1.TimePeriod = global::System.TimeSpan.Zero;
+                                periodRow.CalcTimePeriod = global::System.TimeSpan.Zero;
+                                if (periodRow.IsTimePeriodNull()) {
+                                    periodRow.TimePeriod = global::System.TimeSpan.Zero;
                                 }
                             }
-                            if ((rowV1.Flags & 131072) == 131072) {
-                                rowV1.CalcTimePeriod = TimeSpan.Zero;
+                            if ((periodRow.Flags & 131072) == 131072) {
+                                periodRow.CalcTimePeriod = TimeSpan.Zero;
                             }
                         }
                         catch (Exception) {
                         }
 
-                        if (rowV1.IsTimePeriodNull()) {
-                            rowV1.TimePeriod = global::System.TimeSpan.Zero;
+                        if (periodRow.IsTimePeriodNull()) {
+                            periodRow.TimePeriod = global::System.TimeSpan.Zero;
                         }
 
-                        if (!rowV1.IsTimePeriodNull()) {                            
-                            if (rowV1.TimePeriod >= global::System.TimeSpan.Zero) {
-                                fullTime += rowV1.TimePeriod;
+                        if (!periodRow.IsTimePeriodNull()) {                            
+                            if (periodRow.TimePeriod >= global::System.TimeSpan.Zero) {
+                                fullTime += periodRow.TimePeriod;
                             }
                         }
-                        if (!rowV1.IsCalcTimePeriodNull()) {
-                            if (rowV1.TimePeriod >= global::System.TimeSpan.Zero) {
-                                calcTime += rowV1.CalcTimePeriod;
+                        if (!periodRow.IsCalcTimePeriodNull()) {
+                            if (periodRow.TimePeriod >= global::System.TimeSpan.Zero) {
+                                calcTime += periodRow.CalcTimePeriod;
                             }
                         }
 
                         // For overtime rows, night time is recomputed from the calc bounds and
                         // written onto the row. If CalcNightTimes throws, the result counts as
                         // zero and clears NightTimePeriod.
-                        if ((rowV1.Flags & 64) == 64 ||
-                            (rowV1.Flags & 256) == 256) {
-                            if (!rowV1.IsCalcTimePeriodNull()) {
-                                if (rowV1.CalcTimePeriod >= global::System.TimeSpan.Zero) {
-                                    overtime += rowV1.CalcTimePeriod;
+                        if ((periodRow.Flags & 64) == 64 ||
+                            (periodRow.Flags & 256) == 256) {
+                            if (!periodRow.IsCalcTimePeriodNull()) {
+                                if (periodRow.CalcTimePeriod >= global::System.TimeSpan.Zero) {
+                                    overtime += periodRow.CalcTimePeriod;
                                     TimeSpan nt = global::System.TimeSpan.Zero;
                                     try {
-                                        nt = CalcNightTimes(rowV1.CalcTimeBegin, rowV1.CalcTimeEnd);    
+                                        nt = CalcNightTimes(periodRow.CalcTimeBegin, periodRow.CalcTimeEnd);    
                                     }
                                     catch {
                                     }
                                     
                                     if (nt > global::System.TimeSpan.Zero) {
-                                        rowV1.NightTimePeriod = nt;
+                                        periodRow.NightTimePeriod = nt;
                                         _sumNightTime += nt;
                                         nightTimeMarker = true;
                                     }
                                     else {
-                                        rowV1.SetNightTimePeriodNull();
+                                        periodRow.SetNightTimePeriodNull();
                                     }
                                 }
                             }
                         }
                         // This includes both the values written just above and NightTimePeriod
                         // values already on the row.
-                        if (!rowV1.IsNightTimePeriodNull()) {
-                            nightTime += rowV1.NightTimePeriod;
+                        if (!periodRow.IsNightTimePeriodNull()) {
+                            nightTime += periodRow.NightTimePeriod;
                         }
                         
                         global::System.TimeSpan sunHolidayTimeNew = global::System.TimeSpan.Zero;
                         try {
-                            if (IsHolidayOrSunday(rowV1.CalcTimeBegin, rowV1.CalcTimeEnd, 
+                            if (IsHolidayOrSunday(periodRow.CalcTimeBegin, periodRow.CalcTimeEnd, 
                                                   attTypeRow.ToWorkTime, out sunHolidayTimeNew, 
                                                   currentDayDef, employeeID, calendarID) && 
-                                !IsVacationLeaveOrOnDemand(dta, id) && rowV1.CalcTimePeriod > global::System.TimeSpan.Zero) {
+                                !IsVacationLeaveOrOnDemand(dta, id) && periodRow.CalcTimePeriod > global::System.TimeSpan.Zero) {
                                 sunHolidayTime += sunHolidayTimeNew;
                             }
                         }
@@ -145,25 +145,25 @@ namespace Dratara.TimeAndAttendance.DataSets {
                             // TimePeriod. Unlike the try path, it does not require a positive
                             // CalcTimePeriod, and it stores the holiday time on the row.
                             // Exceptions raised in it are not caught.
-                            rowV1.CalcTimeBegin = rowV1.InDateTime;
+                            periodRow.CalcTimeBegin = periodRow.InDateTime;
                             try {
-                                rowV1.CalcTimeEnd = rowV1.CalcTimeBegin + rowV1.TimePeriod;    
+                                periodRow.CalcTimeEnd = periodRow.CalcTimeBegin + periodRow.TimePeriod;    
                             }
                             catch {
-                                rowV1.CalcTimeEnd = rowV1.CalcTimeBegin;
+                                periodRow.CalcTimeEnd = periodRow.CalcTimeBegin;
                             }
                             
                             try {
                                 // Reassigning currentDayDef affects every later row and type in
                                 // this call. That includes the summary row's InDateTime and the
                                 // min/max check below.
-                                currentDayDef = new DayDef(rowV1.CalcTimeBegin.Year, rowV1.CalcTimeBegin.Month, 
-                                               rowV1.CalcTimeBegin.Day, rowV1.DayDefinitionsRow);
+                                currentDayDef = new DayDef(periodRow.CalcTimeBegin.Year, periodRow.CalcTimeBegin.Month, 
+                                               periodRow.CalcTimeBegin.Day, periodRow.DayDefinitionsRow);
                             } catch {
-                                currentDayDef = FindDayDef(rowV1.CalcTimeBegin);
+                                currentDayDef = FindDayDef(periodRow.CalcTimeBegin);
                             }
                             
-                            if (IsHolidayOrSunday(rowV1.CalcTimeBegin, rowV1.CalcTimeEnd,
+                            if (IsHolidayOrSunday(periodRow.CalcTimeBegin, periodRow.CalcTimeEnd,
                                                   attTypeRow.ToWorkTime, out sunHolidayTimeNew,
                                                   currentDayDef, employeeID, calendarID)) {
                                 if (!IsVacationLeaveOrOnDemand(dta, id)) {
@@ -171,7 +171,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                                     sunHolidayTime += sunHolidayTimeNew;
                                     // A row flagged 131072 keeps its SunAndHolidayPeriod but adds
                                     // nothing to the type total.
-                                    if ((rowV1.Flags & 131072) == 131072) {
+                                    if ((periodRow.Flags & 131072) == 131072) {
                                         sunHolidayTime -= sunHolidayTimeNew;
                                     }
                                 }
@@ -183,25 +183,25 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
                         if (IsBreakfastTime(dta, id)) {                            
                             try {                                
-                                sumOfBreakfastTime += rowV1.TimePeriod;
+                                sumOfBreakfastTime += periodRow.TimePeriod;
                             }
                             catch {
                                 sumOfBreakfastTime += global::System.TimeSpan.Zero;
                             }
                         }
 
-                        if ((rowV1.Flags & 65536) == 65536) {
+                        if ((periodRow.Flags & 65536) == 65536) {
                             unregistered = true;
                         }
                         // Counting is per row of period type 1, not per distinct date, so two such
                         // rows on one date count twice.
-                        if (IsIncludedInLeaveAllowance(dta, id) && rowV1.AttendancePeriodType == 1) {
+                        if (IsIncludedInLeaveAllowance(dta, id) && periodRow.AttendancePeriodType == 1) {
                             daysToLeaveAllowance++;
                         }
-                        if (IsAbsenceWithoutExcuse(dta, id) && rowV1.AttendancePeriodType == 1) {
+                        if (IsAbsenceWithoutExcuse(dta, id) && periodRow.AttendancePeriodType == 1) {
                             absencesWithoutExcuse++;
                         }
-                        if (IsLeaveOnDemand(dta, id) && rowV1.AttendancePeriodType == 1) {
+                        if (IsLeaveOnDemand(dta, id) && periodRow.AttendancePeriodType == 1) {
                             leaveOnDemand++;
                         }
                     }

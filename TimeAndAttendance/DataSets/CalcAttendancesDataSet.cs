@@ -559,11 +559,11 @@ namespace Dratara.TimeAndAttendance.DataSets
         // true jeżeli okres jest poza kalendarzem
         private bool SetRangePeriodFromCalendar(int calendarID, ref DateTime fromDateTime, ref DateTime toDateTime)
         {
-            Dratara.TimeAndAttendance.DataSets.CalcAttendancesDataSetTableAdapters.QueriesTableAdapter tapter = new Dratara.TimeAndAttendance.DataSets.CalcAttendancesDataSetTableAdapters.QueriesTableAdapter();
-            ((System.Data.OleDb.OleDbCommand)(tapter.CommandCollection[0])).Connection.ConnectionString = Connection.ConnectionString;
+            Dratara.TimeAndAttendance.DataSets.CalcAttendancesDataSetTableAdapters.QueriesTableAdapter queriesAdapter = new Dratara.TimeAndAttendance.DataSets.CalcAttendancesDataSetTableAdapters.QueriesTableAdapter();
+            ((System.Data.OleDb.OleDbCommand)(queriesAdapter.CommandCollection[0])).Connection.ConnectionString = Connection.ConnectionString;
             // The calendar covers one year, and its bounds run from 1 January 00:00 to 31 December
             // 23:59:59.
-            short year = (short)tapter.GetYearCalendar(calendarID);
+            short year = (short)queriesAdapter.GetYearCalendar(calendarID);
             DateTime fromYearDate = new DateTime(year, 1, 1);
             DateTime toYearDate = new DateTime(year, 12, 31, 23, 59, 59);
             // The range is treated as outside only when both ends fall on the same side of the
@@ -579,7 +579,7 @@ namespace Dratara.TimeAndAttendance.DataSets
             if (toDateTime.Year > year)
                 toDateTime = toYearDate;
 
-            tapter.Dispose();
+            queriesAdapter.Dispose();
             return false;
         }
 

@@ -319,10 +319,10 @@ public class EmplCalendarMapping
     private int _employeeID;
     private int _calendarID;
 
-    public EmplCalendarMapping(int e, int c)
+    public EmplCalendarMapping(int employeeID, int calendarID)
     {
-        _employeeID = e;
-        _calendarID = c;
+        _employeeID = employeeID;
+        _calendarID = calendarID;
     }
 
     public int CalendarID

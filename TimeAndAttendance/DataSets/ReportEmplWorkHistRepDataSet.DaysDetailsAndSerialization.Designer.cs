@@ -8,7 +8,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        bool FillEmplWorkHistDaysDetails2() {
+        bool FillEmplAbsencesInGivenPeriod() {
             // return value
             bool retVal = false;
 
@@ -73,13 +73,13 @@ namespace Dratara.TimeAndAttendance.DataSets {
               retVal = true;
 
               HasIncompleteData();
-                bool b = false;
+                bool anyAbsenceAdded = false;
                 // sortowanie po dacie nieobecnosci
                 DataRow[] rows = this._calcAttendancesDataSet.EmployeeAbsences.Select("", "AbsenceDate");
                 foreach (DataRow myRow in rows)
                 {
                     CalcAttendancesDataSet.EmployeeAbsencesRow myRowConv = (CalcAttendancesDataSet.EmployeeAbsencesRow)myRow;
-                        b = true;
+                        anyAbsenceAdded = true;
                         ReportEmplWorkHistRepDataSet.WorkHistoryRow newRowWorkHist = this.WorkHistory.NewWorkHistoryRow();
                         DataRow[] rows2 = this._calcAttendancesDataSet.AttendanceTypes.Select("AttendanceTypeID=" + myRowConv.AttendanceTypeID);
                         if(rows2.Length > 0) {
@@ -106,7 +106,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                         this.WorkHistory.AddWorkHistoryRow(newRowWorkHist);
                 }
 
-                if (!b) {
+                if (!anyAbsenceAdded) {
                     ReportEmplWorkHistRepDataSet.WorkHistoryRow newRowWorkHist = this.WorkHistory.NewWorkHistoryRow();
                     newRowWorkHist.EmployeeID = e.EmployeeID;
                     newRowWorkHist.EmployeeTAID = e.EmployeeTAID;
@@ -183,9 +183,9 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
                 bool incompleteData = HasIncompleteData();
 
-                foreach (CalcAttendancesDataSet.AttendancePeriodsRow v_row in _calcAttendancesDataSet.AttendancePeriods) {
+                foreach (CalcAttendancesDataSet.AttendancePeriodsRow periodRow in _calcAttendancesDataSet.AttendancePeriods) {
                     ReportEmplWorkHistRepDataSet.WorkHistoryRow newRowWorkHist = WorkHistory.NewWorkHistoryRow();
-                    FillNewRecord(newRowWorkHist, row, v_row, false);
+                    FillNewRecord(newRowWorkHist, row, periodRow, false);
                     newRowWorkHist.HasError = incompleteData;
                     WorkHistory.AddWorkHistoryRow(newRowWorkHist);
                 }
@@ -338,12 +338,12 @@ namespace Dratara.TimeAndAttendance.DataSets {
         }
         string CalcDateTime(CalcAttendancesDataSet.AttendancePeriodsRow row, bool view_all_date) {
             bool titpDay = ((row.Flags & 512) == 512);
-            bool wacbtd = ((row.Flags & 16384) == 16384);
+            bool outsideDayDefinition = ((row.Flags & 16384) == 16384);
             
             if (view_all_date) {
                 return row.IsInDateTimeNull() ? string.Empty : row.InDateTime.ToString("d");
             }
-            if (titpDay || wacbtd) {
+            if (titpDay || outsideDayDefinition) {
                 return row.InDateTime.ToString("d");
             }
 
@@ -362,40 +362,40 @@ namespace Dratara.TimeAndAttendance.DataSets {
         }
 
         string CalcAttendanceName(CalcAttendancesDataSet.AttendancePeriodsRow row, CalcAttendancesDataSet dataSet) {
-            bool b = false;
+            bool nameFromFlags = false;
             string str = String.Empty;
             if ((row.Flags & 1) == 1 && (row.Flags & 2) == 2) {
                 str = Dratara.TimeAndAttendance.Strings.Misc.m228;
-                b = true;
+                nameFromFlags = true;
             } else if ((row.Flags & 1) == 1) {
                 str = Dratara.TimeAndAttendance.Strings.Misc.m229;
-                b = true;
+                nameFromFlags = true;
             } else if ((row.Flags & 2) == 2) {
                 str = Dratara.TimeAndAttendance.Strings.Misc.m230;
-                b = true;
+                nameFromFlags = true;
             }
 
             if ((row.Flags & 4096) == 4096) {
                 str = Dratara.Rcl.LocalizedString.Format(Dratara.TimeAndAttendance.Strings.Misc.m231, 231, new object[] { row.AttendanceName });
-                b = true;
+                nameFromFlags = true;
             }
 
             if ((row.Flags & 8192) == 8192) {
                 str = Dratara.Rcl.LocalizedString.Format(Dratara.TimeAndAttendance.Strings.Misc.m232, 232, new object[] { row.AttendanceName });
-                b = true;
+                nameFromFlags = true;
             }
 
             if ((row.Flags & 4) == 4) {
                 str = Dratara.TimeAndAttendance.Strings.Misc.m233;
-                b = true;
+                nameFromFlags = true;
             }
             if ((row.Flags & 8) == 8) {
                 str = Dratara.TimeAndAttendance.Strings.Misc.m234;
-                b = true;
+                nameFromFlags = true;
             }
             if ((row.Flags & 16) == 16) {
                 str = Dratara.TimeAndAttendance.Strings.Misc.m235;
-                b = true;
+                nameFromFlags = true;
             }
 
             if ((row.Flags & 16384) == 16384) {
@@ -409,7 +409,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 }
             }
 
-            if (!b && !row.IsAttendanceNameNull())
+            if (!nameFromFlags && !row.IsAttendanceNameNull())
                 str = row.AttendanceName;
 
             return str;

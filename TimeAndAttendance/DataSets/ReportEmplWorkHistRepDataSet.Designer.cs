@@ -130,7 +130,7 @@ namespace Dratara.TimeAndAttendance.DataSets {
                             result = this.FillEmplHolidaysLeft();
                             break;
                         case global::Dratara.TimeAndAttendance.Reports.RCPMasterReportType.EmplAbsencesInGivenPeriod:
-                            result = this.FillEmplWorkHistDaysDetails2();
+                            result = this.FillEmplAbsencesInGivenPeriod();
                             break;
                         case global::Dratara.TimeAndAttendance.Reports.RCPMasterReportType.EmplLeaveAllowancesSum:
                             result = this.FillEmplWorkHistDays();
@@ -161,9 +161,9 @@ namespace Dratara.TimeAndAttendance.DataSets {
 
         #region Misc procedures
 
-        private void DoProgress(int current, int count, string newStatusText, bool addToListBox, ref bool breakImporting) {
+        private void DoProgress(int current, int count, string newStatusText, bool addToListBox, ref bool breakFilling) {
             if (this._progress != null) {
-                this._progress(current, count, newStatusText, addToListBox, ref breakImporting);
+                this._progress(current, count, newStatusText, addToListBox, ref breakFilling);
             }
         }
 
