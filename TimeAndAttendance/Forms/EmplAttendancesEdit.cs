@@ -93,7 +93,7 @@ namespace Dratara.TimeAndAttendance.Forms
                     // Assumes the host has a control named "button1". It stays disabled until the
                     // calendar reports a change.
                     _parentForm.Controls["button1"].Enabled = false;
-                    this.calendarDayDefAttendControl1.DialogParentForm = (DialogHostForm)form;
+                    this.calendarDayDefAttendControl1.DialogParentForm = _parentForm;
                 }
  
             }
@@ -167,8 +167,7 @@ namespace Dratara.TimeAndAttendance.Forms
 
                 List<EmployeeData> updatedEmployees = new System.Collections.Generic.List<EmployeeData>();
 
-                EmployeeData data = new EmployeeData(_employeeID, _calendarID);
-                updatedEmployees.Add(data);
+                updatedEmployees.Add(new EmployeeData(_employeeID, _calendarID));
 
                 EmplHolidaysUpdateDataSet.UpdateEmployeeHolidays(updatedEmployees, MainForm.GetDatabaseConnectionString());
             }

@@ -233,8 +233,7 @@ namespace Dratara.TimeAndAttendance.Forms
         private void buttonPrev_Click(object sender, EventArgs e)
         {
             _stack.Pop();
-            Panel panel = _stack.Pop();
-            ShowPanel(panel);
+            ShowPanel(_stack.Pop());
         }
 
         private void buttonNext_Click(object sender, EventArgs e)
@@ -244,8 +243,7 @@ namespace Dratara.TimeAndAttendance.Forms
 
             if (panel == panelAction)
             {
-                int index = listBox1.SelectedIndex;                
-                switch (index)
+                switch (listBox1.SelectedIndex)
                 {
                     case 0:
                         ShowPanel(panelImportEvents);                        
@@ -821,9 +819,8 @@ namespace Dratara.TimeAndAttendance.Forms
                         bool hasEvents = checkedListBox3.GetItemChecked(1);
                         bool hasLog = checkedListBox3.GetItemChecked(2);
 
-                        string result = ExportTAData.ExportGalleNexXml(xml, connectionString,
-                            hasData, hasEvents, hasLog, new ProgressEvent(OnProgressEvent));
-                        richTextBox1.Text += result;                        
+                        richTextBox1.Text += ExportTAData.ExportGalleNexXml(xml, connectionString,
+                            hasData, hasEvents, hasLog, new ProgressEvent(OnProgressEvent));                        
                         break;
                 }
             }

@@ -2193,8 +2193,7 @@ namespace Dratara.TimeAndAttendance.Forms
 
 					if (appVer == "1.2.0.4")
 					{
-						string msg2 = Strings.Misc.m536;
-						MessageBox.Show(msg2, Strings.Misc.m537, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(Strings.Misc.m536, Strings.Misc.m537, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						appVersionInfoSet = true;
 					}
 
@@ -2462,8 +2461,7 @@ namespace Dratara.TimeAndAttendance.Forms
 			{
 				databaseInfoDataSet.DatabaseInfo.AddDatabaseInfoRow("encrypted", fileEncrypted.ToString());
 			}
-			string conString = Connection.GetConnectionString(dataFileName, DatabasePassword);
-			DatabaseInfoDataSet.GetDatabaseInfoTableAdapter(conString).Update(databaseInfoDataSet.DatabaseInfo);
+			DatabaseInfoDataSet.GetDatabaseInfoTableAdapter(Connection.GetConnectionString(dataFileName, DatabasePassword)).Update(databaseInfoDataSet.DatabaseInfo);
 		}
 
 		private void SetAppVersionInfo(string dataFileName)
@@ -2480,8 +2478,7 @@ namespace Dratara.TimeAndAttendance.Forms
 			{
 				databaseInfoDataSet.DatabaseInfo.AddDatabaseInfoRow("appVersion", s);
 			}
-			string conString = Connection.GetConnectionString(dataFileName, DatabasePassword);
-			DatabaseInfoDataSet.GetDatabaseInfoTableAdapter(conString).Update(databaseInfoDataSet.DatabaseInfo);
+			DatabaseInfoDataSet.GetDatabaseInfoTableAdapter(Connection.GetConnectionString(dataFileName, DatabasePassword)).Update(databaseInfoDataSet.DatabaseInfo);
 		}
 
 
@@ -2907,8 +2904,7 @@ namespace Dratara.TimeAndAttendance.Forms
 				}
 
 				TabbedDocsItem newTab = _mainFormRef.documentsContainer1.ShowDocument(typeof(WebBrowser), title);
-				WebBrowser wfc = (WebBrowser)newTab.Controls[0];
-				wfc.Navigate(url);
+				((WebBrowser)newTab.Controls[0]).Navigate(url);
 			}
 			finally
 			{
@@ -3079,8 +3075,7 @@ namespace Dratara.TimeAndAttendance.Forms
 
 		private void tsi_Click(object sender, EventArgs e)
 		{
-			TabbedDocsItem tdoc = ((TabbedDocsItem)((ToolStripMenuItem)sender).Tag);
-			this.documentsContainer1.SelectedDocument = tdoc;
+			this.documentsContainer1.SelectedDocument = (TabbedDocsItem)((ToolStripMenuItem)sender).Tag;
 		}
 
 		private void toolStripMenuItem21_Click(object sender, EventArgs e)
@@ -3207,8 +3202,7 @@ namespace Dratara.TimeAndAttendance.Forms
 		/// </summary>
 		private string GetReleaseInfoTxt(string update_relinfo_file)
 		{
-			string read_text = System.IO.File.ReadAllText(update_relinfo_file, Encoding.Default);
-			return read_text;
+			return System.IO.File.ReadAllText(update_relinfo_file, Encoding.Default);
 		}
 
 		private string GetNewestVersionFromMarkerFile(string update_marker_file, ref string updLink)

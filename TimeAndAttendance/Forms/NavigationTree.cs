@@ -83,7 +83,7 @@ namespace Dratara.TimeAndAttendance.Forms
                     string year = calendar.Year.ToString();
                     TreeNode yearNode = calendars.Nodes["calendarYear_" + year];
                     if (yearNode == null)
-                        yearNode = AddNode(calendars.Nodes, "calendarYear_" + year, year, "Kalendarze " + year, (int)calendar.Year);
+                        yearNode = AddNode(calendars.Nodes, "calendarYear_" + year, year, "Kalendarze " + year, calendar.Year);
                     AddNode(yearNode.Nodes, "calendar_" + calendar.CalendarID, calendar.Name,
                         "Kalendarz: " + calendar.Name + " (" + year + ")", calendar.CalendarID);
                 }

@@ -289,7 +289,7 @@ namespace Dratara.TimeAndAttendance.Forms
                     {
                         // This one integrity error code is shown as a warning. Every other code is
                         // shown as an error.
-                        case -534971980:
+                        case DatabaseExceptions.INTEGITY_RELATION_ERROR_CODE:
                             MainForm.ShowWarning(Strings.Misc.m412);
                             break;
                         default:
