@@ -28,7 +28,7 @@ namespace Dratara.TimeAndAttendance.Forms
             this.calendarDayDefAttendControl1.Name = "calendarDayDefAttendControl1";
             this.calendarDayDefAttendControl1.PanelAttendancesVisible = true;
             this.calendarDayDefAttendControl1.PanelDaysDefVisible = false;
-            this.calendarDayDefAttendControl1.CalendarAttendancesChanged += new System.EventHandler(this.calendarDayDefAbsencesControl1_AbsencesChanged);
+            this.calendarDayDefAttendControl1.CalendarAttendancesChanged += new System.EventHandler(this.calendarDayDefAttendControl1_CalendarAttendancesChanged);
             // 
             // EmplAttendancesEdit
             // 

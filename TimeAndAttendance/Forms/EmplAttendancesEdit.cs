@@ -119,7 +119,7 @@ namespace Dratara.TimeAndAttendance.Forms
             }
         }
 
-        private void calendarDayDefAbsencesControl1_AbsencesChanged(object sender, EventArgs e)
+        private void calendarDayDefAttendControl1_CalendarAttendancesChanged(object sender, EventArgs e)
         {
             if( _parentForm != null )
             {

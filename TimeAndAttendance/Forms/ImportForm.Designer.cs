@@ -111,7 +111,7 @@ namespace Dratara.TimeAndAttendance.Forms
             resources.GetString("listBox1.Items2")});
             resources.ApplyResources(this.listBox1, "listBox1");
             this.listBox1.Name = "listBox1";
-            this.listBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox3_MouseDoubleClick);
+            this.listBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox_MouseDoubleClick);
             this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
             // 
             // groupBox2
@@ -153,7 +153,7 @@ namespace Dratara.TimeAndAttendance.Forms
             resources.GetString("listBox2.Items1")});
             resources.ApplyResources(this.listBox2, "listBox2");
             this.listBox2.Name = "listBox2";
-            this.listBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox3_MouseDoubleClick);
+            this.listBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox_MouseDoubleClick);
             this.listBox2.SelectedIndexChanged += new System.EventHandler(this.listBox2_SelectedIndexChanged);
             // 
             // panelImportConfigGalleNex
@@ -354,7 +354,7 @@ namespace Dratara.TimeAndAttendance.Forms
             resources.GetString("listBox5.Items1")});
             resources.ApplyResources(this.listBox5, "listBox5");
             this.listBox5.Name = "listBox5";
-            this.listBox5.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox3_MouseDoubleClick);
+            this.listBox5.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox_MouseDoubleClick);
             this.listBox5.SelectedIndexChanged += new System.EventHandler(this.listBox5_SelectedIndexChanged);
             // 
             // panelImportConfigPRMaster

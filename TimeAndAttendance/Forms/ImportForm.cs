@@ -717,7 +717,7 @@ namespace Dratara.TimeAndAttendance.Forms
                             }
 
                             string[] xmlFiles = Directory.GetFiles(xmlDir, "*.xml");
-                            bool hasAmNomeclature = false;
+                            bool hasConfigFile = false;
 
                             // If several Config*.xml files were extracted, the last one listed
                             // becomes xml. With none, the import stops with an error before any
@@ -727,12 +727,12 @@ namespace Dratara.TimeAndAttendance.Forms
                                 string fileName = Path.GetFileName(xmlFile);
                                 if (fileName.StartsWith("Config") && fileName.EndsWith(".xml"))
                                 {
-                                    hasAmNomeclature = true;
+                                    hasConfigFile = true;
                                     xml = xmlFile;
                                 }
                             }
 
-                            if(!hasAmNomeclature)
+                            if(!hasConfigFile)
                             {
                                 throw new InvalidDataException(Strings.Misc.ImportConfigNoConfigFile);
                             }
@@ -862,7 +862,7 @@ namespace Dratara.TimeAndAttendance.Forms
         /// Shared by listBox1, listBox2 and listBox5, so a double-click acts as Next on the current
         /// panel.
         /// </summary>
-        private void listBox3_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void listBox_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             buttonNext_Click(sender, e);
         }

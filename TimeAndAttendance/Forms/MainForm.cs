@@ -468,7 +468,7 @@ namespace Dratara.TimeAndAttendance.Forms
             // 
             resources.ApplyResources(this.navigationTree1, "navigationTree1");
             this.navigationTree1.Name = "navigationTree1";
-            this.navigationTree1.CloseButtonClick += new System.EventHandler(this.navigationTree2_CloseButtonClick);
+            this.navigationTree1.CloseButtonClick += new System.EventHandler(this.navigationTree1_CloseButtonClick);
             // 
             // documentsContainer1
             // 
@@ -536,7 +536,7 @@ namespace Dratara.TimeAndAttendance.Forms
             this.dataValidationToolStripButton.Image = global::Dratara.TimeAndAttendance.Properties.Resources.Control_ErrorProvider;
             resources.ApplyResources(this.dataValidationToolStripButton, "dataValidationToolStripButton");
             this.dataValidationToolStripButton.Name = "dataValidationToolStripButton";
-            this.dataValidationToolStripButton.Click += new System.EventHandler(this.toolStripMenuItem11_Click);
+            this.dataValidationToolStripButton.Click += new System.EventHandler(this.dataValidationToolStripMenuItem_Click);
             // 
             // breakingWorkRulesToolStripButton
             // 
@@ -1023,7 +1023,7 @@ namespace Dratara.TimeAndAttendance.Forms
             this.dataValidationToolStripMenuItem.Image = global::Dratara.TimeAndAttendance.Properties.Resources.Control_ErrorProvider;
             this.dataValidationToolStripMenuItem.Name = "dataValidationToolStripMenuItem";
             resources.ApplyResources(this.dataValidationToolStripMenuItem, "dataValidationToolStripMenuItem");
-            this.dataValidationToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem11_Click);
+            this.dataValidationToolStripMenuItem.Click += new System.EventHandler(this.dataValidationToolStripMenuItem_Click);
             // 
             // breakingWorkRulesToolStripMenuItem
             // 
@@ -1650,7 +1650,7 @@ namespace Dratara.TimeAndAttendance.Forms
 			splitContainer1.Panel2Collapsed = true;
 		}
 
-		private void navigationTree2_CloseButtonClick(object sender, EventArgs e)
+		private void navigationTree1_CloseButtonClick(object sender, EventArgs e)
 		{
 			//navigation tree hide by clicking on the close button!!!
 			splitContainer2.Panel1Collapsed = true;
@@ -2206,18 +2206,18 @@ namespace Dratara.TimeAndAttendance.Forms
 							ota.Connection.ConnectionString = connectionString;
 							ota.Fill(operatorsDataSet.Operators);
 
-							string aa = ".Browse";
-							foreach (OperatorsDataSet.OperatorsRow or in operatorsDataSet.Operators)
+							string browseSuffix = ".Browse";
+							foreach (OperatorsDataSet.OperatorsRow operatorRow in operatorsDataSet.Operators)
 							{
-								string pers = (or.IsPermissionsNull()) ? string.Empty : or.Permissions;
+								string pers = (operatorRow.IsPermissionsNull()) ? string.Empty : operatorRow.Permissions;
 								if (!string.IsNullOrEmpty(pers))
 								{
-									pers = pers.Replace(PermisionsConsts.Reports_Calendars + aa, PermisionsConsts.Reports_Calendars);
-									pers = pers.Replace(PermisionsConsts.Reports_ControlPoints + aa, PermisionsConsts.Reports_ControlPoints);
-									pers = pers.Replace(PermisionsConsts.Reports_EmployeeGroups + aa, PermisionsConsts.Reports_EmployeeGroups);
-									pers = pers.Replace(PermisionsConsts.Reports_Employees + aa, PermisionsConsts.Reports_Employees);
-									pers = pers.Replace(PermisionsConsts.Reports_PassEvents + aa, PermisionsConsts.Reports_PassEvents);
-									or.Permissions = pers;
+									pers = pers.Replace(PermisionsConsts.Reports_Calendars + browseSuffix, PermisionsConsts.Reports_Calendars);
+									pers = pers.Replace(PermisionsConsts.Reports_ControlPoints + browseSuffix, PermisionsConsts.Reports_ControlPoints);
+									pers = pers.Replace(PermisionsConsts.Reports_EmployeeGroups + browseSuffix, PermisionsConsts.Reports_EmployeeGroups);
+									pers = pers.Replace(PermisionsConsts.Reports_Employees + browseSuffix, PermisionsConsts.Reports_Employees);
+									pers = pers.Replace(PermisionsConsts.Reports_PassEvents + browseSuffix, PermisionsConsts.Reports_PassEvents);
+									operatorRow.Permissions = pers;
 								}
 							}
 							ota.Update(operatorsDataSet.Operators);
@@ -2766,9 +2766,9 @@ namespace Dratara.TimeAndAttendance.Forms
 
 		private void codeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			bool newFileEncError = !FileEncrypted;
+			bool newFileEncrypted = !FileEncrypted;
 
-			if (newFileEncError)
+			if (newFileEncrypted)
 			{
 				if (MessageBox.Show(string.Format("{0}\n\n{1}", Strings.Misc.m115, MainForm.DataFileName),
 					Strings.Misc.m116, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
@@ -2784,16 +2784,16 @@ namespace Dratara.TimeAndAttendance.Forms
 			SetWaitCursor(true);
 			try
 			{
-				AccessDatabaseTools.CompactAccessDB(Connection.GetConnectionString(DataFileName, DatabasePassword), DataFileName, newFileEncError, DatabasePassword);
-				SetFileEncryptedInfo(DataFileName, newFileEncError);
-				FileEncrypted = newFileEncError;
+				AccessDatabaseTools.CompactAccessDB(Connection.GetConnectionString(DataFileName, DatabasePassword), DataFileName, newFileEncrypted, DatabasePassword);
+				SetFileEncryptedInfo(DataFileName, newFileEncrypted);
+				FileEncrypted = newFileEncrypted;
 			}
 			finally
 			{
 				SetWaitCursor(false);
 			}
 
-			if (newFileEncError)
+			if (newFileEncrypted)
 			{
 				MessageBox.Show(string.Format("{0}\n\n{1}", Strings.Misc.m119, MainForm.DataFileName),
 					Strings.Misc.m113, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -2931,7 +2931,7 @@ namespace Dratara.TimeAndAttendance.Forms
 			}
 		}
 
-		private void toolStripMenuItem11_Click(object sender, EventArgs e)
+		private void dataValidationToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			ShowDataValidation();
 		}
@@ -3763,19 +3763,19 @@ namespace Dratara.TimeAndAttendance.Forms
 
 		private void ImportSettingsFromExternalFile()
 		{
-			OpenFileDialog saveFileDialog = new OpenFileDialog();
-			saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-			saveFileDialog.Filter = Strings.Misc.m626; //"Plik RCP Master settings (*.rcpsettings)|*.rcpsettings"
-			saveFileDialog.Title = Strings.Misc.m629;
-			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+			openFileDialog.Filter = Strings.Misc.m626; //"Plik RCP Master settings (*.rcpsettings)|*.rcpsettings"
+			openFileDialog.Title = Strings.Misc.m629;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				int ok_r = ImportSettingsFromExternalFile(saveFileDialog.FileName);
+				int ok_r = ImportSettingsFromExternalFile(openFileDialog.FileName);
 				if (ok_r == 0)
 				{
-					MessageBox.Show(string.Format(Strings.Misc.m630, saveFileDialog.FileName), Strings.Misc.m113, MessageBoxButtons.OK);
+					MessageBox.Show(string.Format(Strings.Misc.m630, openFileDialog.FileName), Strings.Misc.m113, MessageBoxButtons.OK);
 				}
 				else if (ok_r == -1)
-				{ MessageBox.Show(string.Format(Strings.Misc.m631, saveFileDialog.FileName), Strings.Misc.m113, MessageBoxButtons.OK); }
+				{ MessageBox.Show(string.Format(Strings.Misc.m631, openFileDialog.FileName), Strings.Misc.m113, MessageBoxButtons.OK); }
 			}
 		}
 
