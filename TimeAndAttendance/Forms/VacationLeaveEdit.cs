@@ -145,21 +145,11 @@ namespace Dratara.TimeAndAttendance.Forms
                 if (typerow.AttendanceTypeID != _holLeaveAttTypeID)
                 {
                     comboBox1.Items.Add(new ComboItemData(typerow));
-
-                    if (_holOnReq == 0)
-                    {
-                        _holOnReq = typerow.AttendanceTypeID;
-                    }
                 }
 
                 if (typerow.AttendanceTypeID != _holOnReq)
                 {
                     comboBox3.Items.Add(new ComboItemData(typerow));
-
-                    if (_holLeaveAttTypeID == 0)
-                    {
-                        _holLeaveAttTypeID = typerow.AttendanceTypeID;
-                    }
                 }
             }
 
