@@ -139,5 +139,17 @@ namespace Dratara.Tests
             Connection.ConnectionString = Connection.GetConnectionString(TestFiles.Template(), "dratara");
             Assert.False(Connection.holManager().IsHoliday(cal, new DateTime(2021, 5, 1, 10, 0, 0), six));
         }
+
+        [Fact]
+        public void NightShiftBoundsAfterMidnightAndAnOvertimeBeforeTheShift()
+        {
+            // 22-6 with the latest entry at 0:30, the earliest exit at 23:00 and an overtime 20-22 (BeginEnd) before the shift.
+            var ds = new CalcAttendancesDataSet();
+            var row = (CalcAttendancesDataSet.DayDefinitionsRow)ds.DayDefinitions.Rows.Add(1, null, null, null, null, T(22), T(0, 30), T(23), T(6), null, null, null, 0, 0, 0);
+            ds.DayDefinitionPeriods.Rows.Add(1, 1, 1, null, T(20), T(22));
+            var day = new DayDef(Mon.Year, Mon.Month, Mon.Day, row);
+            Assert.Equal(new DateTime?[] { Mon.AddHours(24.5), Mon.AddHours(23), Mon.AddHours(20), Mon.AddHours(30) },
+                new DateTime?[] { day.FinalBeginWorkDateTime, day.EarlierEndWorkDateTime, day.GetMinBeginWorkDateTime(), day.GetMaxEndWorkDateTime() });
+        }
     }
 }

@@ -297,15 +297,15 @@ namespace Dratara.TimeAndAttendance.DataSets {
                                 finalBeginWorkDateTime.Month, finalBeginWorkDateTime.Day, 
                                     finalBeginWorkTime.Hours, finalBeginWorkTime.Minutes,
                                      finalBeginWorkTime.Seconds);
+                        if (diff.TotalSeconds < 0) {
+                            finalBeginWorkDateTime = finalBeginWorkDateTime.AddDays (1d);
+                        }
 //             se cade nel giorno del lavoro vuol dire che non occorre il punteggio
 //             posteriore in quanto non c'è spezzamento con la notte            
                         if (!IsInBeginEndWorPeriod (finalBeginWorkDateTime)) {
                             _finalBeginWorkDateTime = null;
                             return null;
                         } else {
-                            if (diff.TotalSeconds < 0) {
-                                finalBeginWorkDateTime = finalBeginWorkDateTime.AddDays (1d);
-                            }
                             _finalBeginWorkDateTime = finalBeginWorkDateTime;
                         }
                     }
@@ -336,15 +336,15 @@ namespace Dratara.TimeAndAttendance.DataSets {
                                 earlyEndWorkDateTime.Month, earlyEndWorkDateTime.Day, 
                                     earlyEndWorkTime.Hours, earlyEndWorkTime.Minutes,
                                      earlyEndWorkTime.Seconds);
+                        if (diff.TotalSeconds < 0) {
+                            earlyEndWorkDateTime = earlyEndWorkDateTime.AddDays (-1d);
+                        }
 //              se cade nel giorno del lavoro vuol dire che non occorre il punteggio
 //              anticipato in quanto non c'è spezzamento con la notte                
                         if (!IsInBeginEndWorPeriod(earlyEndWorkDateTime)) {
                             _earlierEndWorkDateTime = null;
                             return null;
                         } else {
-                            if (diff.TotalSeconds < 0) {
-                                earlyEndWorkDateTime = earlyEndWorkDateTime.AddDays (-1d);
-                            }
                             _earlierEndWorkDateTime = earlyEndWorkDateTime;
                         }
                     }
@@ -533,9 +533,11 @@ namespace Dratara.TimeAndAttendance.DataSets {
                 
                 // A period whose end time is before its begin time crosses midnight, so its end
                 // moves to the next day. Example: 22:00 to 02:00 on day D ends at 02:00 on D+1.
+                // A period before the window moves to the next day only when it then begins inside
+                // the window: 02:00 of a 22:00 to 06:00 shift does, an overtime from 20:00 does not.
                 if (calcEnd < calcBegin) {
                     calcEnd = calcEnd.AddDays (1d);
-                } else if (calcBegin < minBegin) {
+                } else if (calcBegin < minBegin && calcBegin.AddDays(1d) <= maxEnd) {
                     calcBegin = calcBegin.AddDays(1d);
                     calcEnd = calcEnd.AddDays (1d);
                 }
