@@ -27,6 +27,18 @@ namespace Dratara.Tests
         }
 
         [Fact]
+        public void AbsencesReportListsTheLeaveWithTheWeekSums()
+        {
+            EngineTests.Week();
+            var ds = new ReportEmplWorkHistRepDataSet();
+            Assert.True(ds.FillDataSet(RCPMasterReportType.EmplAbsencesInGivenPeriod, EmployeesReportFilter.All, null, Mon, Mon.AddDays(7).AddSeconds(-1), -1, null));
+            var leave = (ReportEmplWorkHistRepDataSet.WorkHistoryRow)ds.WorkHistory.Rows.Cast<object>().Single();
+            Assert.Equal(new[] { "Urlop wypoczynkowy", "2021-04-30" }, new[] { leave.AttendanceName, leave.InDateTime });
+            var sums = (ReportEmplWorkHistRepDataSet.AttendanceSumsRow)ds.AttendanceSums.Rows.Cast<object>().Single();
+            Assert.Equal(new[] { "39:30", "40:40", "1" }, new[] { sums.SumCalendarWorkTime, sums.SumCalcWorkTime, sums.SumOfDaysToLeaveAllowance });
+        }
+
+        [Fact]
         public void EventsReportHasTheEventsOfItsPeriod()
         {
             EngineTests.Week();

@@ -299,6 +299,7 @@ namespace Dratara.TimeAndAttendance.DataSets
             _fromDateTime = fromDateTime;
             _toDateTime = toDateTime;
             _employeeID = employeeID;
+            _calendarID = EmplViewDataSet.GetEmployeesTableAdapter().GetDataByEmployeeID(employeeID)[0].CalendarID;
 
             WriteDebugTime(2);
 
@@ -330,6 +331,8 @@ namespace Dratara.TimeAndAttendance.DataSets
 
             WriteDebugTime(6);
 
+            GetEventsTableAdapter().Fill(this.Events, fromDateTime, toDateTime, employeeID, false);
+
             AssignAttTypesToEvents();
 
             WriteDebugTime(7);
@@ -343,8 +346,27 @@ namespace Dratara.TimeAndAttendance.DataSets
             GetDayDefinitionPeriodsTableAdapter().FillAll(this.DayDefinitionPeriods);
 
             WriteDebugTime(10);
-            if (fromDateTime.Month != 1 || fromDateTime.Day != 1)
-                fromDateTime.AddDays(-1);
+            // Calendar days are taken only for a period within the calendar's year, as the other overload clips to it.
+            if (fromDateTime.Year == toDateTime.Year && !SetRangePeriodFromCalendar(_calendarID, ref fromDateTime, ref toDateTime))
+            {
+                DateTime paramFromDate = fromDateTime;
+                if (fromDateTime.Month != 1 || fromDateTime.Day != 1)
+                    paramFromDate = fromDateTime.AddDays(-1);
+                if (paramFromDate.Month != toDateTime.Month)
+                {
+                    GetCalendarDaysTableAdapter().FillManyMonth(this.CalendarDays, _calendarID, (byte)paramFromDate.Month, (byte)toDateTime.Month,
+                        (byte)paramFromDate.Month, (byte)paramFromDate.Day, (byte)toDateTime.Month, (byte)toDateTime.Day);
+                    GetEmployeeCalendarDaysTableAdapter().FillManyMonth(this.EmployeeCalendarDays, _calendarID, employeeID, (byte)paramFromDate.Month,
+                        (byte)toDateTime.Month, (byte)paramFromDate.Month, (byte)paramFromDate.Day, (byte)toDateTime.Month, (byte)toDateTime.Day);
+                }
+                else
+                {
+                    GetCalendarDaysTableAdapter().FillByOneMonth(this.CalendarDays, _calendarID, (byte)paramFromDate.Month, (byte)paramFromDate.Day, (byte)toDateTime.Day);
+                    GetEmployeeCalendarDaysTableAdapter().FillByOneMonth(this.EmployeeCalendarDays, _calendarID, employeeID, (byte)paramFromDate.Month,
+                        (byte)paramFromDate.Day, (byte)toDateTime.Day);
+                }
+                AddCalDaysToEvents(_calendarID, fromDateTime, toDateTime);
+            }
 
             GetEmployeeAbsencesTableAdapter().Fill(this.EmployeeAbsences, employeeID, fromDateTime.Date, toDateTime);
 
