@@ -1,6 +1,7 @@
 using System;
 using System.Data.OleDb;
 using System.IO;
+using System.Linq;
 using Dratara.TimeAndAttendance;
 using Dratara.TimeAndAttendance.Data;
 using Dratara.TimeAndAttendance.ImportExport;
@@ -8,6 +9,7 @@ using Xunit;
 
 namespace Dratara.Tests
 {
+    [Collection("Connection")]
     public class ImportExportTests
     {
         private static string Cs(string file) { return Connection.GetConnectionString(file, "dratara"); }
@@ -101,6 +103,41 @@ namespace Dratara.Tests
             Assert.Equal(2, Events(g));
             Assert.Equal(1, (int)Sql(g, "SELECT COUNT(*) FROM CalendarDays"));
             Assert.Equal("UW", Sql(g, "SELECT Code FROM AttendanceTypes INNER JOIN VacationLeave ON AttendanceTypes.AttendanceTypeID = VacationLeave.AttendanceTypeID"));
+        }
+
+        [Fact]
+        public void PRMasterEmployeesImportAndOneOfAMissingGroupIsSkipped()
+        {
+            string f = Company();
+            Connection.ConnectionString = Cs(f); // the new group is added through the open file's connection
+            string file = Path.Combine(Path.GetDirectoryName(f), "users.xml");
+            Func<string, string, string> user = (taid, group) => "<row><c>0</c><c>0</c><c>Ewa</c><c>Lis</c><c>" + taid + "</c><c/><c>" + group + "</c>" +
+                string.Concat(Enumerable.Repeat("<c>null</c>", 12)) + "<c>false</c></row>";
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>  <?xml:stylesheet type=\"text/xsl\" href=\"XMLtoHTMLTransform.xsl\"?>  " +
+                "<db><table name=\"Groups\"><rows><row><c>7</c><c>Magazyn</c><c>null</c><c>null</c></row></rows></table>" +
+                "<table name=\"Users\"><rows>" + user("0103", "9") + user("0104", "7") + "</rows></table></db>");
+            string report = ImportPRMasterData.ImportEmployeesFromPRMaster(file, Cs(f), MergingDuplicatesOptions.SkipDuplicates, null);
+            Assert.Contains(TimeAndAttendance.Strings.Misc.EmplGroupNotFound + " '9'", report);
+            Assert.Equal("Magazyn", Sql(f, "SELECT EmployeeGroups.Name FROM Employees INNER JOIN EmployeeGroups ON Employees.EmployeeGroupID = " +
+                "EmployeeGroups.EmployeeGroupID WHERE EmployeeTAID = ?", "0104"));
+        }
+
+        [Fact]
+        public void DayDefinitionImportSkipsABreakOfAnAttendanceTypeTheFileLacks()
+        {
+            string f = Company();
+            Sql(f, "INSERT INTO AttendanceTypes (Code, Name) VALUES (?, ?)", "PP", "Przerwa posiłkowa");
+            Sql(f, "INSERT INTO DayDefinitionPeriods (DayDefinitionID, Type, AttendanceTypeID, BeginPeriod, EndPeriod) SELECT DayDefinitionID, 0, " +
+                "(SELECT AttendanceTypeID FROM AttendanceTypes WHERE Code = 'PP'), ?, ? FROM DayDefinitions WHERE Code = ?",
+                new DateTime(1899, 12, 30, 12, 0, 0), new DateTime(1899, 12, 30, 12, 30, 0), "DW");
+            string xml = Path.Combine(Path.GetDirectoryName(f), "export.xml");
+            ExportTAData.ExportGalleNexXml(xml, Cs(f), true, false, false, null);
+            var ds = new System.Data.DataSet();
+            ds.ReadXml(xml);
+            string g = TestFiles.Template();
+            string report = ImportTAData.ImportDayDefinitions(ds, Cs(g), MergingDuplicatesOptions.ReplaceExistingDuplicates, null);
+            Assert.Contains(TimeAndAttendance.Strings.Misc.LabelIDNotFound + " PP", report);
+            Assert.Equal(Sql(f, "SELECT COUNT(*) FROM DayDefinitions"), Sql(g, "SELECT COUNT(*) FROM DayDefinitions"));
         }
 
         [Fact]

@@ -260,9 +260,13 @@ namespace Dratara.TimeAndAttendance.ImportExport
 							employeeGroupID = existingEmplGroups[employeeGroupID];
 						else if (!string.IsNullOrEmpty(employeeTAID))
 						{
-							// Any group ID not found among existing or new groups throws
-							// KeyNotFoundException here, which no catch below handles and which
-							// ends the whole import.
+							// An employee whose group is in neither list is skipped and reported.
+							if (!newEmplGroups.ContainsKey(employeeGroupID))
+							{
+								importReport.recSkippedCount++;
+								importReport.recSkipped += string.Format("{0} {1} ({2} '{3}')", firstName, lastName, Misc.EmplGroupNotFound, employeeGroupID) + "\n";
+								continue;
+							}
 							var emplGroupStr = newEmplGroups[employeeGroupID];
 							var emplGroupInfo = emplGroupStr.Split('|');
 							var name = emplGroupInfo[0];

@@ -856,6 +856,12 @@ namespace Dratara.TimeAndAttendance.ImportExport
 
                                 // Search for attendance type label id in the current user database
                                 attTypRow = ((DataTable)attTypeTable).Select(string.Format("Code = '{0}'", labelID));
+                                if (attTypRow.Length == 0)
+                                {
+                                    reportData.recSkippedCount++;
+                                    reportData.recSkipped = reportData.recSkipped + name + string.Format(" ({0} {1})", (object)Misc.LabelIDNotFound, (object)labelID) + "\n";
+                                    continue;
+                                }
 
                                 int type = (int)breakRow["Type"];
 
